@@ -21,5 +21,7 @@ namespace EvbeDor.Classes {
         /// </summary>
         public static double PRE_LOAD = 675d / 4d;
         public static double MAX_SHEAR_BOLT = 138.0;
+        public static int LineRack_Type_PipeRack = (int)Case.PIN_PIN;
+        public static int LineRack_Type_CableTrayRack = (int)Case.CHANNEL_FRAME;
     }
 }

@@ -13,7 +13,7 @@ namespace EvbeDor.Classes
         public bool ClampOnPipe { get; set; }
         public double XMeter
         {
-            get { return X / 1000; }
+            get { return X / 1000.0; }
         }
         public int Radius
         {

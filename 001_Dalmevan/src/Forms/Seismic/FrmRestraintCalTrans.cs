@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
 using EvbeDor.Classes;
 using EvbeDor.Classes.Seismic;
-using EvbeDor.Classes.Master;
 
 namespace Dalmevan.Forms.Seismic {
 	public partial class FrmRestraintCalTrans : Form {
@@ -24,7 +24,7 @@ namespace Dalmevan.Forms.Seismic {
 		}
 
 		public void LoadRestraintImage(string name) {
-			string  imgPath = Application.StartupPath + @"\Images\" + name + ".png";
+			string  imgPath = Path.Combine(Application.StartupPath, "Images", name + ".png");
 			pbRestraintCatT.Image=Image.FromFile(imgPath);
 		}
 

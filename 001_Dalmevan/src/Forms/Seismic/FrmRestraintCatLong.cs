@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
@@ -33,7 +34,7 @@ namespace Dalmevan.Forms.Seismic
         public void LoadRestraintImage(string name)
         {
             // The category Name must match a PNG file under Images.
-            string path = Application.StartupPath + "\\Images\\" + name + ".png";
+            string path = Path.Combine(Application.StartupPath, "Images", name + ".png");
             this.pbRestraintCatL.Image = Image.FromFile(path);
 
         }
