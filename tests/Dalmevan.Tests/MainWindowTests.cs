@@ -9,36 +9,8 @@ using Xunit;
 
 namespace Dalmevan.Tests
 {
-    public class MainWindowTests : IDisposable
+    public class MainWindowTests : MainWindowTest
     {
-        readonly Form1 main = new Form1();
-
-        public MainWindowTests()
-        {
-            main.Show();
-            Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            main.Close();
-        }
-
-        void SetUp(ClsConstant.Case type, decimal span, params (int x, double wpm)[] pipes)
-        {
-            Ui.Find<ComboBox>(main, "cbType").SelectedIndex = (int)type;
-            Ui.Find<NumericUpDown>(main, "nudSpan").Value = span;
-            PipeProp[] sizes = { PipeProp.pipePropList[0], PipeProp.pipePropList[5] };
-            for (int i = 0; i < pipes.Length; i++)
-                main.Rack.Pipes.Add(new ClsPipe(pipes[i].x, 0, sizes[i % 2]) { Wpm = pipes[i].wpm });
-        }
-
-        string[] Results()
-        {
-            return Ui.Find<ListView>(main, "lvResults").Items.Cast<ListViewItem>()
-                .Select(i => string.Join(" | ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
-        }
-
         [Fact]
         public void Calculate_PinPin_ReactionsFollowPipePositions()
         {

@@ -41,3 +41,43 @@ namespace Dalmevan.Tests
         }
     }
 }
+
+namespace Dalmevan.Tests
+{
+    using Dalmevan.Forms;
+    using EvbeDor.Classes;
+
+    /// <summary>
+    /// A shown main window, and a rack set up on it as the user would.
+    /// </summary>
+    public abstract class MainWindowTest : IDisposable
+    {
+        protected readonly Form1 main = new Form1();
+
+        protected MainWindowTest()
+        {
+            main.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            main.Close();
+        }
+
+        protected void SetUp(ClsConstant.Case type, decimal span, params (int x, double wpm)[] pipes)
+        {
+            Ui.Find<ComboBox>(main, "cbType").SelectedIndex = (int)type;
+            Ui.Find<NumericUpDown>(main, "nudSpan").Value = span;
+            PipeProp[] sizes = { PipeProp.pipePropList[0], PipeProp.pipePropList[5] };
+            for (int i = 0; i < pipes.Length; i++)
+                main.Rack.Pipes.Add(new ClsPipe(pipes[i].x, 0, sizes[i % 2]) { Wpm = pipes[i].wpm });
+        }
+
+        protected string[] Results()
+        {
+            return Ui.Find<ListView>(main, "lvResults").Items.Cast<ListViewItem>()
+                .Select(i => string.Join(" | ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+        }
+    }
+}

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Dalmevan.Forms.Seismic;
 using EvbeDor.Classes;
 using EvbeDor.Classes.Seismic;
 
@@ -26,6 +27,14 @@ namespace Dalmevan.Forms
             cbRod.DataSource = rodProp.rodList;
             cbChannel.DisplayMember = "displayType";
             cbType.DataSource = Enum.GetNames(typeof(ClsConstant.Case));
+            cbCity.DisplayMember = "City";
+            cbCity.DataSource = ClsCityParameters.cityList;
+            cbSoilType.DisplayMember = "Type";
+            cbSoilType.DataSource = ClsSoilType.soilTypeList;
+            // Site class D where the soil is not known (ASCE 7 §11.4.3).
+            cbSoilType.SelectedIndex = 3;
+            cbUsage.DisplayMember = "Category";
+            cbUsage.DataSource = ClsBuildingUsage.buildingUsageList;
             ApplyInputs();
         }
 
@@ -37,6 +46,13 @@ namespace Dalmevan.Forms
             // Cantilever sections carry their length in mm and serve only the cantilever type.
             bool cantilever = Rack.Type == (int)ClsConstant.Case.CANTILEVER;
             cbChannel.DataSource = ChannelProp.chnlList.Where(c => c.IsCantilever == cantilever).ToList();
+            // No restraint category serves a cantilever.
+            btnSeismicAnchor.Enabled = btnTransverse.Enabled = btnLongitudinal.Enabled = btnRestraintCalculations.Enabled = Rack.RestraintT.Category != null;
+        }
+
+        private void cbSeismic_CheckedChanged(object sender, EventArgs e)
+        {
+            Project.IsSeismic = gbSeismic.Enabled = cbSeismic.Checked;
         }
 
         /// <summary>
@@ -88,10 +104,10 @@ namespace Dalmevan.Forms
                 OpenPipe(Rack.Pipes[lbPipes.SelectedIndex]);
         }
 
-        private void AddResult(string name, double? value, bool? ok)
+        private void AddResult(string name, object value, bool? ok)
         {
             ListViewItem item = lvResults.Items.Add(name);
-            item.SubItems.Add(value == null ? "" : Math.Round(value.Value, 2).ToString());
+            item.SubItems.Add(value is double ? Math.Round((double)value, 2).ToString() : Convert.ToString(value));
             item.SubItems.Add(ok == null ? "" : ok.Value ? "OK" : "Not OK");
             if (ok == false)
                 item.ForeColor = System.Drawing.Color.Red;
@@ -152,11 +168,51 @@ namespace Dalmevan.Forms
             ClsRod rod = Rack.Rods[0];
             double rodStress = rod.tensile(Math.Max(fl, fr));
             AddResult("Rod stress (N/mm²)", rodStress, rod.result(rodStress));
+            if (Project.IsSeismic)
+                CalculateSeismic();
+        }
+
+        /// <summary>
+        /// The project's design accelerations and category, and the rack's Cs, as ASCE 7 gives
+        /// them, and whether the rack is exempt from seismic restraint.
+        /// </summary>
+        private void CalculateSeismic()
+        {
+            ClsCityParameters city = (ClsCityParameters)cbCity.SelectedItem;
+            city.SoilType = ((ClsSoilType)cbSoilType.SelectedItem).Category;
+            city.Fa = ClsFa.getFa(city.SoilType, city.Ss);
+            city.Fv = ClsFv.getFv(city.SoilType, city.Sl);
+            Project.CityParam = city;
+            Project.BuildingUsage = (ClsBuildingUsage)cbUsage.SelectedItem;
+            Project.BuildingHeight = (double)nudBuildingHeight.Value;
+            Project.Sds = 2.0 / 3.0 * city.Fa * city.Ss;
+            Project.Sdl = 2.0 / 3.0 * city.Fv * city.Sl;
+            char category = (char)Math.Max(ClsSds.getSeismicCategory(Project.BuildingUsage.Category, Project.Sds),
+                ClsSdl.getSeismicCategory(Project.BuildingUsage.Category, Project.Sdl));
+            Project.SeismicCategory = category.ToString();
+
+            ClsLineRackProperties prop = Rack.RackProp;
+            prop.MountingHeight = (double)nudMountingHeight.Value;
+            prop.Ip = (double)nudIp.Value;
+            prop.Ap = (double)nudAp.Value;
+            prop.Rp = (double)nudRp.Value;
+            // Fp over Wp (ASCE 7 §13.3.1), kept between 0.3 and 1.6 times Sds · Ip.
+            double cs = 0.4 * prop.Ap * Project.Sds * (1 + 2 * prop.MountingHeight / Project.BuildingHeight) * prop.Ip / prop.Rp;
+            prop.Cs = Math.Min(Math.Max(cs, 0.3 * Project.Sds * prop.Ip), 1.6 * Project.Sds * prop.Ip);
+
+            AddResult("Sds", Project.Sds, null);
+            AddResult("Sdl", Project.Sdl, null);
+            AddResult("Seismic category", Project.SeismicCategory, null);
+            AddResult("Cs", prop.Cs, null);
+            // The exemption rules read the rack's pipes.
+            if (Rack.Pipes.Count > 0)
+                AddResult("Exempt from seismic restraint", ClsExemption.IsExempted(Project, Rack) ? "Yes" : "No", null);
         }
 
         private void btnCalculate_Click(object sender, EventArgs e)
         {
             Calculate();
+            tcView.SelectedTab = tpResults;
         }
 
         private void btnAnchor_Click(object sender, EventArgs e)
@@ -165,6 +221,43 @@ namespace Dalmevan.Forms
             FrmAnchor frm = new FrmAnchor { Rod = Rack.Rods[0], Anchor = Rack.Anchor, FL = Rack.FL, FR = Rack.FR, LR = Rack, isSeismic = Project.IsSeismic };
             frm.ShowDialog(this);
             Rack.Anchor = frm.Anchor;
+        }
+
+        /// <summary>
+        /// Shows a borderless seismic page inside the main window, in place of the one before.
+        /// </summary>
+        private void ShowPage(Form page)
+        {
+            while (pnlPage.Controls.Count > 0)
+                pnlPage.Controls[0].Dispose();
+            page.TopLevel = false;
+            pnlPage.Controls.Add(page);
+            page.Show();
+            tcView.SelectedTab = tpPage;
+        }
+
+        private void btnSeismicAnchor_Click(object sender, EventArgs e)
+        {
+            Calculate();
+            ShowPage(new FrmAnchorSeismic(Rack));
+        }
+
+        private void btnTransverse_Click(object sender, EventArgs e)
+        {
+            Calculate();
+            ShowPage(new FrmRestraintCalTrans(Rack));
+        }
+
+        private void btnLongitudinal_Click(object sender, EventArgs e)
+        {
+            Calculate();
+            ShowPage(new FrmRestraintCatLong(Rack));
+        }
+
+        private void btnRestraintCalculations_Click(object sender, EventArgs e)
+        {
+            Calculate();
+            new FrmRestraintCalculations { LineRack = Rack, Restraint = Rack.RestraintT }.Show(this);
         }
     }
 }

@@ -158,19 +158,19 @@ namespace Dalmevan.Forms.Seismic
             double tension1 = LR.RestraintL.GetTension(LR, LR.FL, LR.FR);
             tbTension.Text = Math.Round(Math.Max(tension, tension1), 2).ToString();
 
-            int tVal = newAnchor.MaxTensileForce;
-
-            // Double division, so a capacity of 0 gives Infinity or NaN, not an exception.
-            // Example: 1200 N over a capacity of 4000 gives 0.3.
-            double ratio = Math.Max(tension, tension1) / tVal;
-
-            tbTensileRatio.Text = Math.Round(ratio, 2).ToString();
-
             lblMsg.Text = "";
-            // The verdict is only shown once a capacity is displayed. While the text is cleared,
-            // only tension and ratio are refreshed.
+            // Ratio and verdict are only shown once a capacity is displayed, so an anchor is
+            // found. While the text is cleared, only the tension is refreshed.
             if (tbTensileForce.Text != "")
             {
+                int tVal = newAnchor.MaxTensileForce;
+
+                // Double division, so a capacity of 0 gives Infinity or NaN, not an exception.
+                // Example: 1200 N over a capacity of 4000 gives 0.3.
+                double ratio = Math.Max(tension, tension1) / tVal;
+
+                tbTensileRatio.Text = Math.Round(ratio, 2).ToString();
+
                 double tForce = Math.Max(tension, tension1);
 
                 if (newAnchor.GetResult(tForce))

@@ -259,7 +259,6 @@ namespace Dalmevan.Forms.Seismic {
             this.btnOk.TabIndex = 47;
             this.btnOk.Text = "OK";
             this.btnOk.UseVisualStyleBackColor = true;
-            this.btnOk.Visible = false;
             this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // tbCompressionT
@@ -269,7 +268,6 @@ namespace Dalmevan.Forms.Seismic {
             this.tbCompressionT.ReadOnly = true;
             this.tbCompressionT.Size = new System.Drawing.Size(106, 20);
             this.tbCompressionT.TabIndex = 45;
-            this.tbCompressionT.Visible = false;
             // 
             // label13
             // 
@@ -279,7 +277,6 @@ namespace Dalmevan.Forms.Seismic {
             this.label13.Size = new System.Drawing.Size(67, 13);
             this.label13.TabIndex = 44;
             this.label13.Text = "Compression";
-            this.label13.Visible = false;
             // 
             // tbTensionT
             // 
@@ -288,7 +285,6 @@ namespace Dalmevan.Forms.Seismic {
             this.tbTensionT.ReadOnly = true;
             this.tbTensionT.Size = new System.Drawing.Size(106, 20);
             this.tbTensionT.TabIndex = 43;
-            this.tbTensionT.Visible = false;
             // 
             // label12
             // 
@@ -298,7 +294,6 @@ namespace Dalmevan.Forms.Seismic {
             this.label12.Size = new System.Drawing.Size(45, 13);
             this.label12.TabIndex = 42;
             this.label12.Text = "Tension";
-            this.label12.Visible = false;
             // 
             // FrmRestraintCalTrans
             // 

@@ -24,7 +24,7 @@ namespace Dalmevan.Forms.Seismic {
 		}
 
 		public void LoadRestraintImage(string name) {
-			string  imgPath = Path.Combine(Application.StartupPath, "Images", name + ".png");
+			string  imgPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images", name + ".png");
 			pbRestraintCatT.Image=Image.FromFile(imgPath);
 		}
 

@@ -150,7 +150,7 @@ namespace Dalmevan.Forms.Seismic
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-
+            Close();
         }
 
         private void cbAnglesST_SelectedIndexChanged(object sender, EventArgs e)

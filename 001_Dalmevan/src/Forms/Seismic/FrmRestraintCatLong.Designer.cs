@@ -152,7 +152,7 @@ namespace Dalmevan.Forms.Seismic
             this.cbAnglesSL.Name = "cbAnglesSL";
             this.cbAnglesSL.Size = new System.Drawing.Size(100, 21);
             this.cbAnglesSL.TabIndex = 33;
-            this.cbAnglesSL.Click += new System.EventHandler(this.cbAnglesST_SelectedIndexChanged);
+            this.cbAnglesSL.SelectedIndexChanged += new System.EventHandler(this.cbAnglesST_SelectedIndexChanged);
             // 
             // label6
             // 
@@ -206,7 +206,6 @@ namespace Dalmevan.Forms.Seismic
             this.tbCompressionT.ReadOnly = true;
             this.tbCompressionT.Size = new System.Drawing.Size(106, 20);
             this.tbCompressionT.TabIndex = 50;
-            this.tbCompressionT.Visible = false;
             // 
             // label13
             // 
@@ -216,7 +215,6 @@ namespace Dalmevan.Forms.Seismic
             this.label13.Size = new System.Drawing.Size(67, 13);
             this.label13.TabIndex = 49;
             this.label13.Text = "Compression";
-            this.label13.Visible = false;
             // 
             // tbTensionT
             // 
@@ -225,7 +223,6 @@ namespace Dalmevan.Forms.Seismic
             this.tbTensionT.ReadOnly = true;
             this.tbTensionT.Size = new System.Drawing.Size(106, 20);
             this.tbTensionT.TabIndex = 48;
-            this.tbTensionT.Visible = false;
             // 
             // label12
             // 
@@ -235,7 +232,6 @@ namespace Dalmevan.Forms.Seismic
             this.label12.Size = new System.Drawing.Size(45, 13);
             this.label12.TabIndex = 47;
             this.label12.Text = "Tension";
-            this.label12.Visible = false;
             // 
             // btnOk
             // 
@@ -245,7 +241,6 @@ namespace Dalmevan.Forms.Seismic
             this.btnOk.TabIndex = 52;
             this.btnOk.Text = "OK";
             this.btnOk.UseVisualStyleBackColor = true;
-            this.btnOk.Visible = false;
             this.btnOk.Click += new System.EventHandler(this.btnOk_Click_1);
             // 
             // groupBox1

@@ -34,7 +34,7 @@ namespace Dalmevan.Forms.Seismic
         public void LoadRestraintImage(string name)
         {
             // The category Name must match a PNG file under Images.
-            string path = Path.Combine(Application.StartupPath, "Images", name + ".png");
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images", name + ".png");
             this.pbRestraintCatL.Image = Image.FromFile(path);
 
         }
@@ -128,7 +128,7 @@ namespace Dalmevan.Forms.Seismic
                 this.nudSL.Value = (decimal) Restraint.S;
             }
 
-            lblTitleL.Text = LineRack.RestraintT.Category.CatTitle;
+            lblTitleL.Text = Restraint.Category.CatTitle;
         }
 
         private void cbRestraintTypeST_SelectedIndexChanged(object sender, EventArgs e)
