@@ -80,6 +80,8 @@ namespace Dalmevan.Forms
             this.chResult = new System.Windows.Forms.ColumnHeader();
             this.tpPage = new System.Windows.Forms.TabPage();
             this.pnlPage = new System.Windows.Forms.Panel();
+            this.tpRun = new System.Windows.Forms.TabPage();
+            this.pnlRun = new System.Windows.Forms.Panel();
             this.tcInput.SuspendLayout();
             this.tpRack.SuspendLayout();
             this.gbRack.SuspendLayout();
@@ -98,6 +100,8 @@ namespace Dalmevan.Forms
             this.tpResults.SuspendLayout();
             this.tpPage.SuspendLayout();
             this.pnlPage.SuspendLayout();
+            this.tpRun.SuspendLayout();
+            this.pnlRun.SuspendLayout();
             this.SuspendLayout();
             // 
             // tcInput
@@ -245,6 +249,7 @@ namespace Dalmevan.Forms
             0,
             0,
             65536});
+            this.nudSpan.ValueChanged += new System.EventHandler(this.nudSpan_ValueChanged);
             // 
             // label5
             // 
@@ -653,6 +658,7 @@ namespace Dalmevan.Forms
             // 
             this.tcView.Controls.Add(this.tpResults);
             this.tcView.Controls.Add(this.tpPage);
+            this.tcView.Controls.Add(this.tpRun);
             this.tcView.Location = new System.Drawing.Point(358, 12);
             this.tcView.Name = "tcView";
             this.tcView.SelectedIndex = 0;
@@ -716,6 +722,26 @@ namespace Dalmevan.Forms
             this.pnlPage.Name = "pnlPage";
             this.pnlPage.TabIndex = 0;
             // 
+            // tpRun
+            // 
+            this.tpRun.Controls.Add(this.pnlRun);
+            this.tpRun.Location = new System.Drawing.Point(4, 22);
+            this.tpRun.Name = "tpRun";
+            this.tpRun.Padding = new System.Windows.Forms.Padding(3);
+            this.tpRun.Size = new System.Drawing.Size(562, 574);
+            this.tpRun.TabIndex = 2;
+            this.tpRun.Text = "Run layout";
+            this.tpRun.UseVisualStyleBackColor = true;
+            // 
+            // pnlRun
+            // 
+            this.pnlRun.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(40)))));
+            this.pnlRun.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlRun.Name = "pnlRun";
+            this.pnlRun.TabIndex = 0;
+            this.pnlRun.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlRun_Paint);
+            this.pnlRun.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pnlRun_MouseClick);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -751,6 +777,10 @@ namespace Dalmevan.Forms
             this.tpPage.PerformLayout();
             this.pnlPage.ResumeLayout(false);
             this.pnlPage.PerformLayout();
+            this.tpRun.ResumeLayout(false);
+            this.tpRun.PerformLayout();
+            this.pnlRun.ResumeLayout(false);
+            this.pnlRun.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -810,5 +840,7 @@ namespace Dalmevan.Forms
         private System.Windows.Forms.ColumnHeader chResult;
         private System.Windows.Forms.TabPage tpPage;
         private System.Windows.Forms.Panel pnlPage;
+        private System.Windows.Forms.TabPage tpRun;
+        private System.Windows.Forms.Panel pnlRun;
     }
 }

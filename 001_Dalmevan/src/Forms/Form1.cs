@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Dalmevan.Classes;
 using Dalmevan.Forms.Seismic;
 using EvbeDor.Classes;
 using EvbeDor.Classes.Seismic;
@@ -22,6 +24,7 @@ namespace Dalmevan.Forms
             InitializeComponent();
             Project = new ClsProject();
             Rack = new ClsLineRack();
+            Rack.RunPoints = new List<Point>();
             Project.Racks.Add(Rack);
             cbRod.DisplayMember = "displayType";
             cbRod.DataSource = rodProp.rodList;
@@ -48,6 +51,12 @@ namespace Dalmevan.Forms
             cbChannel.DataSource = ChannelProp.chnlList.Where(c => c.IsCantilever == cantilever).ToList();
             // No restraint category serves a cantilever.
             btnSeismicAnchor.Enabled = btnTransverse.Enabled = btnLongitudinal.Enabled = btnRestraintCalculations.Enabled = Rack.RestraintT.Category != null;
+        }
+
+        private void nudSpan_ValueChanged(object sender, EventArgs e)
+        {
+            Rack.Span = (double)nudSpan.Value;
+            pnlRun.Invalidate();
         }
 
         private void cbSeismic_CheckedChanged(object sender, EventArgs e)
@@ -258,6 +267,43 @@ namespace Dalmevan.Forms
         {
             Calculate();
             new FrmRestraintCalculations { LineRack = Rack, Restraint = Rack.RestraintT }.Show(this);
+        }
+
+        /// <summary>
+        /// Each click adds a run point, squared to the one before so that the legs are horizontal
+        /// or vertical.
+        /// </summary>
+        private void pnlRun_MouseClick(object sender, MouseEventArgs e)
+        {
+            Point p = e.Location;
+            if (Rack.RunPoints.Count > 0)
+                p = ClsDraw.GetOrtho(Rack.RunPoints[Rack.RunPoints.Count - 1], p);
+            Rack.RunPoints.Add(p);
+            pnlRun.Invalidate();
+        }
+
+        /// <summary>
+        /// Draws the run in drawing units of 1 cm: its legs with their lengths, the supports at
+        /// the span and, once both spacings are set, the restraints.
+        /// </summary>
+        private void pnlRun_Paint(object sender, PaintEventArgs e)
+        {
+            ClsDraw draw = new ClsDraw(e.Graphics);
+            List<Point> pts = Rack.RunPoints;
+            for (int i = 0; i < pts.Count - 1; i++)
+                draw.RunLine(pts[i], new Point(pts[i + 1].X - pts[i].X, pts[i + 1].Y - pts[i].Y));
+            draw.DrawDimension(pts);
+            int span = (int)(Rack.Span * 100);
+            draw.DrawRackPoint(pts, span);
+            double sT = Rack.RestraintT.S, sL = Rack.RestraintL.S;
+            if (sT > 0 && sL > 0)
+            {
+                draw.DrawRestraintTrans(draw.GetRestraintTrans(pts, Rack.Span, sT, sL), span);
+                draw.DrawRestraintLong(draw.GetRestraintLong(pts, Rack.Span, sT, sL), span);
+            }
+            draw.DrawLegendTrans();
+            draw.DrawLegendLong();
+            draw.DrawLegendSpan();
         }
     }
 }
