@@ -119,13 +119,13 @@ namespace Dalmevan.Forms
             item.SubItems.Add(value is double ? Math.Round((double)value, 2).ToString() : Convert.ToString(value));
             item.SubItems.Add(ok == null ? "" : ok.Value ? "OK" : "Not OK");
             if (ok == false)
-                item.ForeColor = System.Drawing.Color.Red;
+                item.ForeColor = Color.Red;
         }
 
         /// <summary>
         /// Reactions and checks of the rack as entered, by rack type.
         /// </summary>
-        public void Calculate()
+        private void Calculate()
         {
             ApplyInputs();
             lvResults.Items.Clear();
