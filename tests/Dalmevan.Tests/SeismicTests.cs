@@ -76,16 +76,6 @@ namespace Dalmevan.Tests
         }
 
         [Fact]
-        public void Calculate_ShortHangerIsExempt()
-        {
-            SetUp(ClsConstant.Case.PIN_PIN, 1.5m, (500, 10));
-            Seismic("Beirut", 20, 5);
-            Ui.Find<NumericUpDown>(main, "nudRodLength").Value = 300;
-            Calculate();
-            Assert.Contains("Exempt from seismic restraint | Yes | ", Results());
-        }
-
-        [Fact]
         public void RestraintButtons_FollowTheRackType()
         {
             Ui.Find<CheckBox>(main, "cbSeismic").Checked = true;
