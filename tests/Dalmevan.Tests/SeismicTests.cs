@@ -130,6 +130,25 @@ namespace Dalmevan.Tests
             productsL.Close();
         }
 
+        [Fact]
+        public void CableOnChannelFrame_KeepsTheChannelCategory()
+        {
+            SetUp(ClsConstant.Case.CHANNEL_FRAME, 1.5m, (500, 10));
+            Seismic("Beirut", 20, 5);
+
+            FrmRestraintCalTrans t = Page<FrmRestraintCalTrans>("btnTransverse");
+            Ui.Find<ComboBox>(t, "cbRestraintTypeST").SelectedItem = "Cable";
+            Ui.Find<ComboBox>(t, "cbAnglesST").SelectedItem = "60";
+            Assert.Equal("Transverse Channel Restraint 1", Ui.Find<Label>(t, "lblTitleT").Text);
+            Assert.Equal(Math.Round(2 * Number(t, "tbFpT"), 1), Math.Round(Number(t, "tbFsT"), 1));
+
+            FrmRestraintCatLong l = Page<FrmRestraintCatLong>("btnLongitudinal");
+            Ui.Find<ComboBox>(l, "cbRestraintTypeSL").SelectedItem = "Cable";
+            Ui.Find<ComboBox>(l, "cbAnglesSL").SelectedItem = "60";
+            Assert.Equal("Channel", main.Rack.RestraintL.Category.Type);
+            Assert.Equal(Math.Round(2 * Number(l, "tbFpL"), 1), Math.Round(Number(l, "tbFsL"), 1));
+        }
+
         [Theory]
         [InlineData("Beam clamp", null)]
         [InlineData("Shield anchor", null)]

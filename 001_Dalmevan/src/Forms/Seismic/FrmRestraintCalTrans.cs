@@ -87,9 +87,9 @@ namespace Dalmevan.Forms.Seismic {
 				Restraint.Category=results[selectedCatIndex];
 				LineRack.RestraintT=Restraint;
 				lblTitleT.Text=results[selectedCatIndex].CatTitle;
+				LoadRestraintImage(results[selectedCatIndex].Name);
+				SaveImageForReport();
 			}
-			LoadRestraintImage(results[selectedCatIndex].Name);
-			SaveImageForReport();
 		}
 
 		private void btnNext_Click(object sender,EventArgs e) {
@@ -120,7 +120,7 @@ namespace Dalmevan.Forms.Seismic {
 			Restraint.S=S;
 			// Spreads the rack weight over spacing S and the brace sets, e.g. weight 100, S 6, Cs
 			// 0.5, 2 sets: 100*6*0.5/(2*1.4) = 107.14.
-			double Fp=LineRack.getRackWeight()*S*LineRack.RackProp.Cs/(results[selectedCatIndex].SetsNum*1.4);
+			double Fp=LineRack.getRackWeight()*S*LineRack.RackProp.Cs/(Restraint.Category.SetsNum*1.4);
 			Restraint.Fp=Fp;
 			tbFpT.Text=Math.Round(Fp,2).ToString();
 

@@ -37,7 +37,7 @@ namespace Dalmevan.Forms.Seismic
         private void FrmRestraintCalculations_Load(object sender, EventArgs e)
         {
             // This must come before the angle is set, because setting the angle runs calculate(),
-            // which reads results[selectedCatIndex]. The type change is what fills results.
+            // which reads the category that the type change sets.
             cbRestraintTypeST.SelectedItem = Restraint.Category.Type;
             cbAnglesST.SelectedItem = Restraint.Angle.ToString();
 
@@ -130,7 +130,7 @@ namespace Dalmevan.Forms.Seismic
         {
             double spacing = (double)nudST.Value;
             // For example, weight 100, spacing 3, Cs 0.5 and SetsNum 1 give 150 / 1.4 ≈ 107.14.
-            double Fp = LineRack.getRackWeight() * spacing * LineRack.RackProp.Cs / (results[selectedCatIndex].SetsNum*1.4);
+            double Fp = LineRack.getRackWeight() * spacing * LineRack.RackProp.Cs / (Restraint.Category.SetsNum*1.4);
             tbFpT.Text = Math.Round(Fp, 2).ToString();
             double radian = Convert.ToDouble(cbAnglesST.SelectedItem) * Math.PI / 180;
             // At 60°, cos is 0.5, so Fs is twice Fp.

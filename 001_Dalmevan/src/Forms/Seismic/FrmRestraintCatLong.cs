@@ -56,9 +56,9 @@ namespace Dalmevan.Forms.Seismic
                 cbRestraintTypeSL.Items.Remove("Cable");
             }
 
-            // Assigning SelectedItem raises SelectedIndexChanged, which fills results. This must
-            // run before nudSL is set up below, because changing its bounds or value runs
-            // calculate, and calculate indexes results.
+            // Assigning SelectedItem raises SelectedIndexChanged, which fills results and sets the
+            // category. This must run before nudSL is set up below, because changing its bounds or
+            // value runs calculate, and calculate reads that category.
             cbRestraintTypeSL.SelectedItem = Restraint.Category.Type;
             cbAnglesSL.SelectedItem = Restraint.Angle.ToString();
 
@@ -191,7 +191,7 @@ namespace Dalmevan.Forms.Seismic
             Restraint.S = s;
 
             //fp
-            double fp = LineRack.getRackWeight() * s * LineRack.RackProp.Cs / (results[selectedCatIndex].SetsNum * 1.4);
+            double fp = LineRack.getRackWeight() * s * LineRack.RackProp.Cs / (Restraint.Category.SetsNum * 1.4);
             Restraint.Fp = fp;
             tbFpL.Text = Math.Round(fp, 2).ToString();
 
