@@ -175,10 +175,29 @@ namespace Dalmevan.Tests
         {
             SetUp(ClsConstant.Case.PIN_PIN, 1.5m, (500, 10));
             Seismic("Beirut", 20, 5);
+            Page<FrmRestraintCalTrans>("btnTransverse");
+            Page<FrmRestraintCatLong>("btnLongitudinal");
             Ui.Click(main, "btnRestraintCalculations");
             FrmRestraintCalculations frm = Application.OpenForms.OfType<FrmRestraintCalculations>().Single();
             Assert.Same(main.Rack.RestraintT, frm.Restraint);
-            Assert.Equal(Math.Round(main.Rack.getRackWeight() * 1.5 * main.Rack.RackProp.Cs / 1.4, 2), Number(frm, "tbFpT"));
+            double fp = Math.Round(main.Rack.getRackWeight() * 1.5 * main.Rack.RackProp.Cs / 1.4, 2);
+            Assert.Equal(fp, Number(frm, "tbFpT"));
+
+            // Longitudinal Channel Restraint 1 has two sets, the second one set.
+            Assert.Equal("Channel", Ui.Find<ComboBox>(frm, "cbRestraintTypeSL").SelectedItem);
+            Assert.Equal("45", Ui.Find<ComboBox>(frm, "cbAnglesSL").SelectedItem);
+            Assert.Equal("Longitudinal Channel Restraint 1", Ui.Find<Label>(frm, "lblTitleL").Text);
+            Assert.Equal(Math.Round(fp / 2, 1), Math.Round(Number(frm, "tbFpL"), 1));
+            Assert.Equal(Math.Round(Number(frm, "tbFpL") * Math.Sqrt(2), 1), Math.Round(Number(frm, "tbFsL"), 1));
+            Ui.Find<ComboBox>(frm, "cbAnglesSL").SelectedItem = "60";
+            Assert.Equal(Math.Round(Number(frm, "tbFpL") * 2, 1), Math.Round(Number(frm, "tbFsL"), 1));
+            Ui.Click(frm, "btnNextL");
+            Ui.Click(frm, "btnNextL");
+            Assert.Equal("Longitudinal Channel Restraint 2", main.Rack.RestraintL.Category.CatTitle);
+            Ui.Find<NumericUpDown>(frm, "nudSL").Value = 3;
+            Assert.Equal(Math.Round(2 * fp, 1), Math.Round(Number(frm, "tbFpL"), 1));
+            Ui.Click(frm, "btnPrevL");
+            Assert.Equal("Longitudinal Channel Restraint 1", Ui.Find<Label>(frm, "lblTitleL").Text);
             Ui.Click(frm, "btnOk");
             Assert.True(frm.IsDisposed);
         }

@@ -313,6 +313,7 @@ namespace Dalmevan.Forms.Seismic
             this.nudSL.ReadOnly = true;
             this.nudSL.Size = new System.Drawing.Size(82, 20);
             this.nudSL.TabIndex = 7;
+            this.nudSL.ValueChanged += new System.EventHandler(this.calculateL);
             // 
             // label3
             // 
@@ -360,6 +361,7 @@ namespace Dalmevan.Forms.Seismic
             this.cbAnglesSL.Name = "cbAnglesSL";
             this.cbAnglesSL.Size = new System.Drawing.Size(100, 21);
             this.cbAnglesSL.TabIndex = 33;
+            this.cbAnglesSL.SelectedIndexChanged += new System.EventHandler(this.calculateL);
             // 
             // label5
             // 
@@ -399,6 +401,7 @@ namespace Dalmevan.Forms.Seismic
             this.btnNextL.TabIndex = 42;
             this.btnNextL.Text = "Next";
             this.btnNextL.UseVisualStyleBackColor = true;
+            this.btnNextL.Click += new System.EventHandler(this.btnNextL_Click);
             // 
             // btnPrevL
             // 
@@ -408,6 +411,7 @@ namespace Dalmevan.Forms.Seismic
             this.btnPrevL.TabIndex = 43;
             this.btnPrevL.Text = "Previous";
             this.btnPrevL.UseVisualStyleBackColor = true;
+            this.btnPrevL.Click += new System.EventHandler(this.btnPrevL_Click);
             // 
             // label17
             // 
@@ -426,6 +430,7 @@ namespace Dalmevan.Forms.Seismic
             this.lblTitleL.Size = new System.Drawing.Size(35, 13);
             this.lblTitleL.TabIndex = 45;
             this.lblTitleL.Text = "label8";
+            this.lblTitleL.Click += new System.EventHandler(this.calculateL);
             // 
             // label15
             // 

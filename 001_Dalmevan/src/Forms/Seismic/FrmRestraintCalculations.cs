@@ -13,6 +13,8 @@ namespace Dalmevan.Forms.Seismic
     {
         int selectedCatIndex;
         List<ClsRestraintCat> results;
+        int selectedCatIndexL;
+        List<ClsRestraintCat> resultsL;
         public ClsRestraint Restraint { get; set; }
         public ClsLineRack LineRack { get; set; }
         public FrmRestraintCalculations()
@@ -40,6 +42,8 @@ namespace Dalmevan.Forms.Seismic
             // which reads the category that the type change sets.
             cbRestraintTypeST.SelectedItem = Restraint.Category.Type;
             cbAnglesST.SelectedItem = Restraint.Angle.ToString();
+            cbRestraintTypeSL.SelectedItem = LineRack.RestraintL.Category.Type;
+            cbAnglesSL.SelectedItem = LineRack.RestraintL.Angle.ToString();
 
             // The loop starts from +infinity so the first pipe sets the limit. With no pipes and
             // no ducts, cs stays infinite.
@@ -169,7 +173,41 @@ namespace Dalmevan.Forms.Seismic
 
         private void cbRestraintTypeSL_SelectedIndexChanged(object sender, EventArgs e)
         {
+            resultsL = ClsRestraintCat.ResCatList.Where(x => x.RackCase == LineRack.Type && x.Type.Equals(cbRestraintTypeSL.SelectedItem) && x.Category == "L").ToList();
+            ShowCategoryL(0);
+        }
 
+        /// <summary>
+        /// Sets the longitudinal category at index, kept within the list, on the rack's RestraintL.
+        /// </summary>
+        private void ShowCategoryL(int index)
+        {
+            if (resultsL.Count == 0) return;
+            selectedCatIndexL = Math.Max(0, Math.Min(index, resultsL.Count - 1));
+            LineRack.RestraintL.Category = resultsL[selectedCatIndexL];
+            lblTitleL.Text = resultsL[selectedCatIndexL].CatTitle;
+        }
+
+        private void btnNextL_Click(object sender, EventArgs e)
+        {
+            ShowCategoryL(selectedCatIndexL + 1);
+        }
+
+        private void btnPrevL_Click(object sender, EventArgs e)
+        {
+            ShowCategoryL(selectedCatIndexL - 1);
+        }
+
+        /// <summary>
+        /// Computes the longitudinal Fp and Fs as calculate does the transverse ones; the angle, SL
+        /// and the title run it.
+        /// </summary>
+        private void calculateL(object sender, EventArgs e)
+        {
+            double Fp = LineRack.getRackWeight() * (double)nudSL.Value * LineRack.RackProp.Cs / (LineRack.RestraintL.Category.SetsNum * 1.4);
+            tbFpL.Text = Math.Round(Fp, 2).ToString();
+            double radian = Convert.ToDouble(cbAnglesSL.SelectedItem) * Math.PI / 180;
+            tbFsL.Text = Math.Round(Fp / Math.Cos(radian), 2).ToString();
         }
 
     }
