@@ -85,6 +85,32 @@ namespace Dalmevan.Tests
         }
 
         [Fact]
+        public void CastIronMaxSpan_Dn40IsShorterThanDn50()
+        {
+            // A 2 m rack with a cast iron DN 50 pipe, then a new pipe of the default, cast iron DN 40.
+            SetUp(ClsConstant.Case.PIN_PIN, 2);
+            main.Rack.Pipes.Add(new ClsPipe(500, 0, PipeProp.pipePropList[1]));
+            string[] seen = new string[4];
+            Ui.WhenShown<FrmPipes>(f =>
+            {
+                seen[0] = Ui.Find<NumericUpDown>(f, "nudMaxSpan").Value.ToString();
+                seen[1] = Ui.Find<Label>(f, "lblMsgSpanChng").Text;
+                Ui.Click(f, "btnOk");
+            });
+            Ui.Click(main, "btnAddPipe");
+
+            Ui.Find<ListBox>(main, "lbPipes").SelectedIndex = 0;
+            Ui.WhenShown<FrmPipes>(f =>
+            {
+                seen[2] = Ui.Find<NumericUpDown>(f, "nudMaxSpan").Value.ToString();
+                seen[3] = Ui.Find<Label>(f, "lblMsgSpanChng").Text;
+                Ui.Click(f, "btnOk");
+            });
+            Ui.Click(main, "btnEditPipe");
+            Assert.Equal(new[] { "1.5", "Decrease Span!", "2", "" }, seen);
+        }
+
+        [Fact]
         public void AddPipe_ClampTypeThatFitsNoClampShowsItsMessage()
         {
             string message = null;

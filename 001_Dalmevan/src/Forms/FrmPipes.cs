@@ -22,10 +22,10 @@ namespace Dalmevan.Forms
             ClsPipe p = this.pipe;
 
             // Pipes of the first listed type skip the stress check and get a fixed span: 1.5 for
-            // "DN 40mm", 2 for every other size.
+            // " - DN 40 mm - ", 2 for every other size.
             if (p.Property.Type == PipeProp.pipePropList[0].Type)
 
-                if (p.Property.DNmm == "DN 40mm")
+                if (p.Property.DNmm == " - DN 40 mm - ")
 
                     return 1.5;
                 else
