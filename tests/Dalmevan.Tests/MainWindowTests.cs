@@ -154,6 +154,35 @@ namespace Dalmevan.Tests
         }
 
         [Fact]
+        public void Anchor_WithNoRowForTheRodShowsNoForceAndOkWaits()
+        {
+            // There is no M16 beam clamp.
+            SetUp(ClsConstant.Case.PIN_PIN, 1, (250, 10));
+            Ui.Find<ComboBox>(main, "cbRod").SelectedIndex = 6;
+            string force = null;
+            bool open = false;
+            Exception error = null;
+            Ui.WhenShown<FrmAnchor>(f =>
+            {
+                try
+                {
+                    Ui.Find<ComboBox>(f, "cbCeilingType").SelectedItem = "Steel structure";
+                    Ui.Find<ComboBox>(f, "cbAnchorType").SelectedItem = "Beam clamp";
+                    force = Ui.Find<TextBox>(f, "tbTensileForce").Text;
+                    Ui.Click(f, "btnOk");
+                    open = f.Visible;
+                }
+                catch (Exception e) { error = e; }
+                f.Close();
+            });
+            Ui.Click(main, "btnAnchor");
+            Assert.Null(error);
+            Assert.Equal("", force);
+            Assert.True(open);
+            Assert.Equal("M16", main.Rack.Anchor.Size);
+        }
+
+        [Fact]
         public void ProductSelection_BoltVerdictFollowsTheBoltAndOkStoresIt()
         {
             ClsLineRack rack = main.Rack;

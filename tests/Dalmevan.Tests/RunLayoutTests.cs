@@ -88,14 +88,14 @@ namespace Dalmevan.Tests
         public void Restraints_StartOneSpanInAndStepBySpacingInEachDirection()
         {
             List<Point> Trans(params Point[] pts) => draw.GetRestraintTrans(new List<Point>(pts), 1, 3, 6);
-            Assert.Equal(new[] { new Point(100, 0), new Point(400, 0) }, Trans(new Point(0, 0), new Point(700, 0)));
-            Assert.Equal(new[] { new Point(0, 100), new Point(0, 400) }, Trans(new Point(0, 0), new Point(0, 700)));
-            // Going back, a restraint that lands on the leg's end is kept; going forward it is not.
+            // A restraint that lands on the leg's end is kept, going forward or back.
+            Assert.Equal(new[] { new Point(100, 0), new Point(400, 0), new Point(700, 0) }, Trans(new Point(0, 0), new Point(700, 0)));
+            Assert.Equal(new[] { new Point(0, 100), new Point(0, 400), new Point(0, 700) }, Trans(new Point(0, 0), new Point(0, 700)));
             Assert.Equal(new[] { new Point(600, 0), new Point(300, 0), new Point(0, 0) }, Trans(new Point(700, 0), new Point(0, 0)));
             Assert.Equal(new[] { new Point(0, 600), new Point(0, 300), new Point(0, 0) }, Trans(new Point(0, 700), new Point(0, 0)));
 
             List<Point> Long(params Point[] pts) => draw.GetRestraintLong(new List<Point>(pts), 1, 3, 6);
-            Assert.Equal(new[] { new Point(100, 0) }, Long(new Point(0, 0), new Point(700, 0)));
+            Assert.Equal(new[] { new Point(100, 0), new Point(700, 0) }, Long(new Point(0, 0), new Point(700, 0)));
             Assert.Equal(new[] { new Point(0, 1000), new Point(0, 400) }, Long(new Point(0, 1100), new Point(0, 0)));
         }
 

@@ -53,8 +53,10 @@ namespace Dalmevan.Classes
            sizef = g.MeasureString(abc, f);
            // The box and the text share the same anchor, so the red frame outlines the label
            // exactly.
-           g.DrawRectangle(new Pen(Color.Red, 1), a + p1.X + (p2.X - p1.X)/2 - sizef.Width/2, b + p2.Y - (p2.Y - p1.Y)/2 - sizef.Height,sizef.Width,sizef.Height);
+           using (Pen pen = new Pen(Color.Red, 1))
+               g.DrawRectangle(pen, a + p1.X + (p2.X - p1.X)/2 - sizef.Width/2, b + p2.Y - (p2.Y - p1.Y)/2 - sizef.Height,sizef.Width,sizef.Height);
            g.DrawString(abc, f, Brushes.White, new PointF(a + p1.X + (p2.X - p1.X) / 2 - sizef.Width/2, b + p2.Y - (p2.Y - p1.Y) / 2 - sizef.Height));
+           f.Dispose();
        }
        //---------------------------------------------------------------
        /// <summary>
@@ -88,6 +90,8 @@ namespace Dalmevan.Classes
            g.DrawRectangle(p, - 4, - 4, 8, 8);
            g.ResetTransform();
            g.DrawString(s, f, Brushes.White, new PointF(25, 2));
+           f.Dispose();
+           p.Dispose();
        }
        //-------------------------------------------
        public void DrawLegendLong()
@@ -103,6 +107,8 @@ namespace Dalmevan.Classes
            g.DrawLine(p,-5,5,5,-5);
            g.ResetTransform();
            g.DrawString(s, f , Brushes.White, new PointF(25, 22));
+           f.Dispose();
+           p.Dispose();
        }
        //----------------------------------------------------
 
@@ -120,6 +126,8 @@ namespace Dalmevan.Classes
            g.DrawRectangle(Pens.AliceBlue, -4, - 4, 8, 8);
            g.ResetTransform();
            g.DrawString(s, f, Brushes.White, new PointF(25, 42));
+           f.Dispose();
+           p.Dispose();
        }
 
        //------------------------------------------------------------
@@ -246,10 +254,10 @@ namespace Dalmevan.Classes
                     for (int j = 1; j < a; j++)
                     {
                         // The count from GetTransRestraintNum is only an upper bound: the loop
-                        // stops as soon as the next point would reach or pass the segment end.
+                        // stops as soon as the next point would pass the segment end.
                         // Example: span 1, sT 3, length 8.5 gives a = 4 and points at 1, 4 and 7;
                         // the step to 10 is past 8.5, so the loop stops at three.
-                        if(lst[lst.Count - 1].X + sT*100d - pts[i].X < Math.Abs(abc*100d))
+                        if(lst[lst.Count - 1].X + sT*100d - pts[i].X <= Math.Abs(abc*100d))
                         {
                             // Each new point is cast to int after adding sT*100, so a fractional
                             // step is truncated on every step and the error builds up along long
@@ -268,9 +276,7 @@ namespace Dalmevan.Classes
                     lst.Add(new Point((int)(pts[i].X - span * 100d), pts[i].Y));                   
                     for (int j = 1; j < a; j++)
                     {
-                        // The decreasing direction compares against the end point with >=, so a
-                        // point landing exactly on the segment end is kept. The increasing
-                        // direction uses a strict <, so it drops that point.
+                        // A point landing exactly on the segment end is kept, in either direction.
                         if (lst[lst.Count - 1].X - sT*100d >= pts[i + 1].X)
                         {
                             lst.Add(new Point((int)(lst[lst.Count - 1].X - sT*100d), pts[i].Y));
@@ -287,7 +293,7 @@ namespace Dalmevan.Classes
                     lst.Add(new Point(pts[i].X, (int)(pts[i].Y + span * 100d)));
                     for (int j = 1; j < a; j++)
                     {
-                        if (lst[lst.Count - 1].Y + sT*100d - pts[i].Y < Math.Abs(cde*100d))
+                        if (lst[lst.Count - 1].Y + sT*100d - pts[i].Y <= Math.Abs(cde*100d))
                         {
                             lst.Add(new Point(pts[i].X, (int)(lst[lst.Count - 1].Y + sT*100d)));
                         }
@@ -334,7 +340,7 @@ namespace Dalmevan.Classes
                        // Points step by sL while the count bands are based on sT, so when sL is
                        // larger the end-of-segment check, not the count, usually sets how many
                        // points are placed.
-                       if (lst[lst.Count - 1].X + sL*100d - pts[i].X < Math.Abs(abc*100d))
+                       if (lst[lst.Count - 1].X + sL*100d - pts[i].X <= Math.Abs(abc*100d))
                        {
                            lst.Add(new Point((int)(lst[lst.Count - 1].X + sL*100d), pts[i].Y));
                        }
@@ -366,7 +372,7 @@ namespace Dalmevan.Classes
                    lst.Add(new Point(pts[i].X, (int)(pts[i].Y + span*100d)));
                    for (int j = 1; j < a; j++)
                    {
-                       if (lst[lst.Count - 1].Y + sL*100d - pts[i].Y < Math.Abs(cde*100d))
+                       if (lst[lst.Count - 1].Y + sL*100d - pts[i].Y <= Math.Abs(cde*100d))
                        {
                            lst.Add(new Point(pts[i].X, (int)(lst[lst.Count - 1].Y + sL*100d)));
                        }
@@ -471,6 +477,7 @@ namespace Dalmevan.Classes
                g.DrawRectangle(p, - 4, - 4, 8, 8);
                g.ResetTransform();
            }
+           p.Dispose();
        }
        //-----------------------------------------------------
        public void DrawRestraintLong(List<Point> pts, int span)
@@ -484,6 +491,7 @@ namespace Dalmevan.Classes
                g.DrawLine(p, - 7, 7, 7, - 7);
                g.ResetTransform();
            }
+           p.Dispose();
        }
    }
 

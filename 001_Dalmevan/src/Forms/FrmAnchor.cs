@@ -109,8 +109,11 @@ namespace Dalmevan.Forms
 					tbTensileForce.Text = null;
 					string ceilingType = cbCeilingType.SelectedItem.ToString();
 					newAnchor = ClsAnchor.anchorList.Where(a => (a.CeilingType == ceilingType)).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).FirstOrDefault();
-					int maxTensileForce = newAnchor.MaxTensileForce;
-					tbTensileForce.Text = maxTensileForce.ToString();
+					if (newAnchor != null)
+					{
+						int maxTensileForce = newAnchor.MaxTensileForce;
+						tbTensileForce.Text = maxTensileForce.ToString();
+					}
 				}
 
 				//hollow core
@@ -340,6 +343,9 @@ namespace Dalmevan.Forms
 
 		private void btnOk_Click(object sender, EventArgs e)
 		{
+			// Without a found anchor the force box is empty and the form stays open.
+			if (tbTensileForce.Text == "")
+				return;
 			Anchor = newAnchor;
 			// The shown force is written back onto the chosen anchor.
 			Anchor.MaxTensileForce = Convert.ToInt32(tbTensileForce.Text);

@@ -137,7 +137,9 @@ namespace Dalmevan.Forms
             }
             else
             {
-                cbClampType.SelectedItem = null;
+                // A pipe without a clamp takes the first clamp type and clamp, as above.
+                cbClampType.SelectedIndex = 0;
+                pipe.Clamp = ClsClamp.clampList[0];
             }
 
 

@@ -77,9 +77,12 @@ namespace Dalmevan.Forms.Seismic
 
                     newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).FirstOrDefault();
 
-                    int rof = newAnchor.MaxTensileForce;
+                    if (newAnchor != null)
+                    {
+                        int rof = newAnchor.MaxTensileForce;
 
-                    tbTensileForce.Text = rof.ToString();
+                        tbTensileForce.Text = rof.ToString();
+                    }
                 }
                 #endregion
                 #region Hallow Core Anchor
@@ -332,10 +335,11 @@ namespace Dalmevan.Forms.Seismic
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            // OK requires a displayed capacity; without one the page stays open.
+            if (tbTensileForce.Text == "")
+                return;
             // This replaces only this form's Anchor property; LR.Anchor is not reassigned here.
             Anchor = newAnchor;
-            // Convert.ToInt32 throws FormatException on an empty text box, so OK requires a
-            // displayed capacity.
             Anchor.MaxTensileForce = Convert.ToInt32(tbTensileForce.Text);
             this.Close();
         }

@@ -25,6 +25,7 @@ namespace Dalmevan.Forms.Seismic {
 
 		public void LoadRestraintImage(string name) {
 			string  imgPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images", name + ".png");
+			pbRestraintCatT.Image?.Dispose();
 			pbRestraintCatT.Image=Image.FromFile(imgPath);
 		}
 
@@ -36,6 +37,7 @@ namespace Dalmevan.Forms.Seismic {
 			// Relative path, so the file lands in the working directory and is overwritten on
 			// every change.
 			bmp.Save("imgRestraintTrans.bmp");
+			bmp.Dispose();
 		}
 
 		private void FrmRestraintCalTrans_Load(object sender,EventArgs e) {
@@ -69,8 +71,9 @@ namespace Dalmevan.Forms.Seismic {
 
 			nudST.Minimum=(decimal)LineRack.Span;
 			// Caps ST at the largest whole multiple of the span that fits under the limit, e.g.
-			// limit 7.3 m and span 2 m give 3 spans, so 6 m.
-			nudST.Maximum = (decimal)(((int)(MinCs*ClsConstant.FT_TO_Meter/LineRack.Span))*LineRack.Span);
+			// limit 7.3 m and span 2 m give 3 spans, so 6 m. With no pipes and no ducts there is
+			// no limit and the maximum stays as it is.
+			if(!double.IsInfinity(MinCs)) nudST.Maximum = (decimal)(((int)(MinCs*ClsConstant.FT_TO_Meter/LineRack.Span))*LineRack.Span);
 			nudST.Increment=(decimal) LineRack.Span;
 			
 			if(Restraint.S!=0)

@@ -46,7 +46,7 @@ namespace Dalmevan.Forms.Seismic
             cbAnglesSL.SelectedItem = LineRack.RestraintL.Angle.ToString();
 
             // The loop starts from +infinity so the first pipe sets the limit. With no pipes and
-            // no ducts, cs stays infinite.
+            // no ducts, cs stays infinite and the maximums stay as they are.
             double rcs = RoundCs(LineRack.RackProp.Cs), cs = double.PositiveInfinity, CCS;
             for (int i = 0; i < LineRack.Pipes.Count; i++)
             {
@@ -70,7 +70,7 @@ namespace Dalmevan.Forms.Seismic
             nudST.Minimum =(decimal) LineRack.Span ;
             // Snaps the limit down to whole spans. For example, 7.9 m with a 2.5 m span gives
             // (int)3.16 = 3, so the maximum is 7.5 m.
-            nudST.Maximum =(decimal) ((int)(cs*ClsConstant.FT_TO_Meter/LineRack.Span)*LineRack.Span);
+            if (!double.IsInfinity(cs)) nudST.Maximum =(decimal) ((int)(cs*ClsConstant.FT_TO_Meter/LineRack.Span)*LineRack.Span);
             nudST.Increment = (decimal)LineRack.Span;
 
 
@@ -90,7 +90,7 @@ namespace Dalmevan.Forms.Seismic
                 cs = cs < ClsConstant.MIN_DUCT_SL ? cs : ClsConstant.MIN_DUCT_SL;
             tbMaxSL.Text = Math.Round(cs * ClsConstant.FT_TO_Meter, 1).ToString();
             nudSL.Minimum =(decimal) LineRack.Span;
-            nudSL.Maximum =(decimal) ((int)(cs * ClsConstant.FT_TO_Meter / LineRack.Span)*LineRack.Span);
+            if (!double.IsInfinity(cs)) nudSL.Maximum =(decimal) ((int)(cs * ClsConstant.FT_TO_Meter / LineRack.Span)*LineRack.Span);
             nudSL.Increment = (decimal)LineRack.Span;
            
 

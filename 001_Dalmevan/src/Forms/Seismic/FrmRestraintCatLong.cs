@@ -35,6 +35,7 @@ namespace Dalmevan.Forms.Seismic
         {
             // The category Name must match a PNG file under Images.
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images", name + ".png");
+            this.pbRestraintCatL.Image?.Dispose();
             this.pbRestraintCatL.Image = Image.FromFile(path);
 
         }
@@ -47,6 +48,7 @@ namespace Dalmevan.Forms.Seismic
             // overwritten on every category change.
             pbRestraintCatL.DrawToBitmap(bmp, new Rectangle(pbRestraintCatL.ClientRectangle.X, pbRestraintCatL.ClientRectangle.Y, width, height));
             bmp.Save("imgRestraintLong.bmp");
+            bmp.Dispose();
         }
         private void FrmRestraintCatLong_Load(object sender, EventArgs e)
         {
