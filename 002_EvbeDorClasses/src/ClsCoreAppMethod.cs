@@ -34,7 +34,8 @@ namespace EvbeDor.Classes {
             // mid-length.
             double moment_AD = x_AD * vertChnlLoadFrameA;
 
-            double yA = 0.0, zA = 0.0, zB = 0.0, zD = 0.0;
+            // The self-weight moment and the channel weight enter once, whatever the pipes.
+            double yA = 0.0, zA = moment_AD, zB = 0.0, zD = vertChnlLoadFrameB;
 
             foreach (ClsPipe pipe in loads) {
                 // Each pipe falls in one band only: left overhang, between supports, or right
@@ -52,13 +53,9 @@ namespace EvbeDor.Classes {
                                     pipe.Load(span) : 0.0;
 
                 yA += forceOne;
-                // The self-weight moment is added once per pipe, so with no pipes it never enters
-                // zA, and with several pipes it is counted several times.
-                zA += forceTwo + moment_AD;
+                zA += forceTwo;
                 zB += forceThree;
-                // The channel weight is added once per pipe as well, so zD stays zero for an empty
-                // pipe list.
-                zD += chnlApOne + vertChnlLoadFrameB;
+                zD += chnlApOne;
             }
 
             double DucpointOne = 0.0, DucpointTwo = 0.0, DucpointTwoAtSquareR = 0.0,
@@ -70,10 +67,11 @@ namespace EvbeDor.Classes {
                 // Position of the duct's far end.
                 double loading = (d.AMeter + d.BMeter);
 
-                // 0.1 marks "case not met"; a real AMeter of 0.1 is read as the marker too.
-                double DucmomentOne = d.AMeter < appDistanceL && loading <= appDistanceR ? d.AMeter : 0.1;
-                double DucmomentTwo = d.R(span) != 0 && DucmomentOne != 0.1 ? appDistanceL - DucmomentOne : 0.0;
-                double DucmomentThree = d.R(span) != 0 && DucmomentOne != 0.1 ? d.BMeter - DucmomentTwo : 0.0;
+                // -1 marks "case not met"; no duct starts left of the channel. A duct that ends
+                // before the left support lies on the overhang only.
+                double DucmomentOne = d.AMeter < appDistanceL && loading <= appDistanceR ? d.AMeter : -1;
+                double DucmomentTwo = d.R(span) != 0 && DucmomentOne != -1 ? Math.Min(appDistanceL - DucmomentOne, d.BMeter) : 0.0;
+                double DucmomentThree = d.R(span) != 0 && DucmomentOne != -1 ? d.BMeter - DucmomentTwo : 0.0;
 
                 double pointOne = DucmomentTwo * d.R(span) * (DucmomentTwo * 0.5 + DucmomentOne);
                 double pointTwo = DucmomentThree * d.R(span) * DucmomentThree * 0.5;
@@ -82,16 +80,17 @@ namespace EvbeDor.Classes {
                 DucpointTwo += pointTwo;
                 DucpointTwoAtSquareR += pointTwoAtSquareR;
 
-                // Case: duct starts between the supports and runs past the right one.
+                // Case: duct runs past the right support, from between the supports or from the
+                // overhang; its overhang part starts at the support or at the duct's start.
                 double DucmomentFourOne = d.AMeter >= appDistanceL && loading > appDistanceR
                                           ? d.AMeter - appDistanceL : 0.0;
                 double DucmomentFourTwo = d.AMeter >= appDistanceL && loading > appDistanceR
-                                          ? appDistanceM - DucmomentFourOne : 0.0;
+                                          ? Math.Max(appDistanceM - DucmomentFourOne, 0.0) : 0.0;
                 double DucmomentFourThree = d.AMeter >= appDistanceL && loading > appDistanceR
                                            ? d.BMeter - DucmomentFourTwo : 0.0;
 
                 double pointZ = DucmomentFourTwo * d.R(span) * (DucmomentFourTwo * 0.5 + DucmomentFourOne);
-                double pointZOverhang = DucmomentFourThree * d.R(span) * (appDistanceL - DucmomentFourThree * 0.5);
+                double pointZOverhang = DucmomentFourThree * d.R(span) * (channelLength - Math.Max(d.AMeter, appDistanceR) - DucmomentFourThree * 0.5);
                 double pointZAtSquareR = pointZ == 0 ? 0.0 : DucmomentFourTwo * d.R(span);
                 DucpointZ += pointZ;
                 DucpointZOverhang += pointZOverhang;
@@ -99,10 +98,10 @@ namespace EvbeDor.Classes {
 
                 // Case: duct starts left of the left support and runs past the right one.
                 double DucmomentFiveOne = d.AMeter < appDistanceL && loading > appDistanceR
-                                          ? d.AMeter : 0.1;
-                double DucmomentFiveTwo = DucmomentFiveOne == 0.1 ? 0 : appDistanceL - d.AMeter;
-                double DucmomentFiveTwoPl = DucmomentFiveOne == 0.1 ? 0 : appDistanceM;
-                double DucmomentFiveFour = DucmomentFiveOne == 0.1 ? 0 : d.BMeter - DucmomentFiveTwoPl
+                                          ? d.AMeter : -1;
+                double DucmomentFiveTwo = DucmomentFiveOne == -1 ? 0 : appDistanceL - d.AMeter;
+                double DucmomentFiveTwoPl = DucmomentFiveOne == -1 ? 0 : appDistanceM;
+                double DucmomentFiveFour = DucmomentFiveOne == -1 ? 0 : d.BMeter - DucmomentFiveTwoPl
                                           - DucmomentFiveTwo;
 
                 double pointY = DucmomentFiveTwo * d.R(span) * (DucmomentFiveTwo * 0.5 + DucmomentFiveOne);

@@ -42,9 +42,9 @@ namespace EvbeDor.Classes {
             mLeft = sumOfLiveLoadsX + ForceDuctsAR + chnlLoad * 0.5 * channelLength;
 
             double l;
-            // Stepping by 0.001 builds up rounding error, so the last point may fall just short of
-            // channelLength.
-            for (l = 0; l <= channelLength; l += 0.001) {
+            // Stepping by 0.001 builds up rounding error, so the bound has half a step to spare and
+            // the tip is still reached.
+            for (l = 0; l <= channelLength + 0.0005; l += 0.001) {
                 double l2 = Math.Pow(l, 3);
                 double mo = fLeft * l;
                 double mom = (fLeft / 6.0) * l2;

@@ -31,7 +31,13 @@ namespace Dalmevan.Tests
             Ui.Click(main, "btnCalculate");
             ClsChannel vertical = main.Rack.VerticalChannels.Single();
             Assert.Equal(500, vertical.VerticalLength);
-            Assert.True(vertical.MaxBendStressA > 0 && vertical.MaxBendStressD > 0);
+            // Supports a in from each end carry both pipes and the channel's weight, once.
+            ChannelProp section = main.Rack.Channels[0].Property;
+            double a = section.AppDistanceX, w = section.Weight * 10;
+            double right = (100 * (0.25 - a) + 200 * (0.75 - a) + w * (0.5 - a)) / (1 - 2 * a);
+            double toStress = section.Cog * 1000 / (section.Iy * 10000);
+            Assert.Equal((300 + w - right) * a * toStress, vertical.MaxBendStressA, 6);
+            Assert.Equal(right * a * toStress, vertical.MaxBendStressD, 6);
             Assert.Contains(Results(), r => r.StartsWith("Corner bracket"));
 
             Ui.Find<ComboBox>(main, "cbType").SelectedIndex = (int)ClsConstant.Case.CANTILEVER;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using EvbeDor.Classes;
 using Xunit;
@@ -38,6 +39,24 @@ namespace Dalmevan.Tests
             Assert.Equal(100 + 5, fl, 6);
             Assert.Equal(100 * 0.4 + 5 * 0.25, ml, 6);
             Assert.Equal(ml, chnl.MaxMoment, 6);
+        }
+
+        [Fact]
+        public void AppMethod_DuctsOnTheOverhangsAndAtTenCentimetres()
+        {
+            // A 2 m channel on supports 0.5 m in from each end; 100 N/m ducts, positions in mm.
+            (double a, double d) Moments(double start, double width)
+            {
+                double a, d;
+                ClsDuct duct = new ClsDuct { A = start, B = width, Wpm = 100 };
+                new ClsCoreAppMethod().Calculations(1, 2, 0.5, Channel(0), new List<ClsPipe>(), new List<ClsDuct> { duct }, out a, out d);
+                return (Math.Round(a, 9), Math.Round(d, 9));
+            }
+            // Wholly on an overhang: 40 N centred 0.2 m from the left end, 30 N 0.25 m from the right.
+            Assert.Equal((8, 0), Moments(0, 400));
+            Assert.Equal((0, 7.5), Moments(1600, 300));
+            // From 0.1 m to 0.7 m: 40 N on the overhang, 20 N between the supports.
+            Assert.Equal((21, 1), Moments(100, 600));
         }
 
         [Fact]

@@ -75,14 +75,14 @@ namespace EvbeDor.Classes.Seismic
 
         /// <summary>
         /// Ss at or below the smallest bound takes the first row. Otherwise it takes the last row
-        /// whose bound is strictly below Ss, so no interpolation occurs. Ss = 0.6 on soil D gives
-        /// 1.4, the 0.5 row, and Ss = 0.625 also gives 1.4. A soil type with no rows makes Min
+        /// whose bound is at or below Ss, so no interpolation occurs. Ss = 0.6 on soil D gives
+        /// 1.4, the 0.5 row, and Ss = 0.625 gives 1.3. A soil type with no rows makes Min
         /// throw.
         /// </summary>
         public static double getFa (char soilType ,double minSs)
         {
             var min = faList.Where(a => a.SoilType == soilType).Min(a => a.MinSs);
-            var result = minSs <= min ? faList.Where(a => a.SoilType == soilType && a.MinSs == min).FirstOrDefault().Fa : faList.Where(a => a.SoilType == soilType && minSs > a.MinSs).LastOrDefault().Fa;
+            var result = minSs <= min ? faList.Where(a => a.SoilType == soilType && a.MinSs == min).FirstOrDefault().Fa : faList.Where(a => a.SoilType == soilType && minSs >= a.MinSs).LastOrDefault().Fa;
             return result;
         }
     }

@@ -72,13 +72,13 @@ namespace EvbeDor.Classes.Seismic
 
         /// <summary>
         /// Sl at or below the smallest bound takes the first row. Otherwise it takes the last row
-        /// whose bound is strictly below Sl. Sl = 0.28 on soil D gives 1.9, the 0.25 row. An exact
-        /// bound like 0.3 also gives 1.9. An unknown soil type throws from Min.
+        /// whose bound is at or below Sl. Sl = 0.28 on soil D gives 1.9, the 0.25 row. An exact
+        /// bound like 0.3 takes its own row. An unknown soil type throws from Min.
         /// </summary>
         public static double getFv (char soilType, double minSl)
         {
             var min = fvList.Where(a => a.SoilType == soilType).Min(a => a.MinSl);
-            var result = minSl <= min ? fvList.Where(a => a.SoilType == soilType && a.MinSl == min).FirstOrDefault().Fv : fvList.Where(a => a.SoilType == soilType && minSl > a.MinSl).LastOrDefault().Fv;
+            var result = minSl <= min ? fvList.Where(a => a.SoilType == soilType && a.MinSl == min).FirstOrDefault().Fv : fvList.Where(a => a.SoilType == soilType && minSl >= a.MinSl).LastOrDefault().Fv;
             return result;
         }
     }
