@@ -18,7 +18,7 @@ namespace Dalmevan
             FrmSplashScreen splash = new FrmSplashScreen();
             // Blocks until the splash closes, so the main window opens only afterwards.
             splash.ShowDialog();
-            Application.Run(new Form1());
+            Application.Run(new FrmMain());
         }
     }
 }

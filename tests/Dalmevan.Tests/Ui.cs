@@ -52,7 +52,7 @@ namespace Dalmevan.Tests
     /// </summary>
     public abstract class MainWindowTest : IDisposable
     {
-        protected readonly Form1 main = new Form1();
+        protected readonly FrmMain main = new FrmMain();
 
         protected MainWindowTest()
         {

@@ -1,6 +1,6 @@
 namespace Dalmevan.Forms
 {
-    partial class Form1
+    partial class FrmMain
     {
         /// <summary>
         /// Required designer variable.
@@ -742,14 +742,14 @@ namespace Dalmevan.Forms
             this.pnlRun.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlRun_Paint);
             this.pnlRun.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pnlRun_MouseClick);
             // 
-            // Form1
+            // FrmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(940, 624);
             this.Controls.Add(this.tcView);
             this.Controls.Add(this.tcInput);
-            this.Name = "Form1";
+            this.Name = "FrmMain";
             this.Text = "Dalmevan";
             this.tcInput.ResumeLayout(false);
             this.tpRack.ResumeLayout(false);

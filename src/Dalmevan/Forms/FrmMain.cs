@@ -14,12 +14,12 @@ namespace Dalmevan.Forms
     /// Main window: one project holding one rack, set up from the inputs on the left and
     /// checked with Calculate.
     /// </summary>
-    public partial class Form1 : Form
+    public partial class FrmMain : Form
     {
         public ClsProject Project { get; set; }
         public ClsLineRack Rack { get; set; }
 
-        public Form1()
+        public FrmMain()
         {
             InitializeComponent();
             Project = new ClsProject();
