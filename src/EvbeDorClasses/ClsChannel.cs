@@ -9,9 +9,8 @@ namespace EvbeDor.Classes {
             else return false;
         }
         public bool GetResult(int chnlLength) {
-            // Bending limit 240 written out here, separate from ClsConstant; the deflection limit
-            // depends on length.
-            if (BendingStress <= 240.0 && MaxDeflection <= GetPerDeflection(chnlLength)) return true;
+            // The deflection limit depends on length.
+            if (BendingStress <= ClsConstant.MAX_TENSILE_STRESS_CHANNEL && MaxDeflection <= GetPerDeflection(chnlLength)) return true;
             else return false;
         }
         public ChannelProp Property { get; set;

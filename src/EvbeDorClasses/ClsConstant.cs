@@ -2,8 +2,7 @@ namespace EvbeDor.Classes {
     public class ClsConstant {
         public enum Case { PIN_PIN, CHANNEL_FRAME, CANTILEVER, SINGLE_PIPE };
         /// <summary>
-        /// Channel stress limit; ClsChannel.GetResult also uses 240 as a literal, so both must
-        /// change together.
+        /// Channel stress limit, for bending in ClsChannel.GetResult and for the vertical channel.
         /// </summary>
         public static double MAX_TENSILE_STRESS_CHANNEL = 240.0;
         public static double MAX_TENSILE_STRESS_ROD = 0.95 * 120;

@@ -36,7 +36,7 @@ namespace EvbeDor.Classes
             chnl.MomentsList.Clear();
             chnl.DeflectionList.Clear();
 
-            double elasticityModule = 210000.0; //[MPa] or[N/mm^2]
+            double elasticityModule = ClsConstant.MODULUS_ELASTICITY; //[MPa] or[N/mm^2]
 
             // calculating weight of channel
 

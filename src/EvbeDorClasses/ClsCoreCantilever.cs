@@ -18,7 +18,7 @@ namespace EvbeDor.Classes {
             // constructors never create them.
             chnl.MomentsList.Clear();
             chnl.DeflectionList.Clear();
-            double E = 210000.0;
+            double E = ClsConstant.MODULUS_ELASTICITY;
             double chnlLoad = chnl.Property.Weight * 10.0 * channelLength;
             // Takes Iy for the bending stiffness and scales it by 10000 into the units used with
             // E.

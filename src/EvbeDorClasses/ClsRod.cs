@@ -8,7 +8,7 @@ namespace EvbeDor.Classes
         /// <summary>
         /// Static and mutable, so changing it affects every rod check in the process.
         /// </summary>
-        public static double MAX_TENSILE_STRESS = 114;
+        public static double MAX_TENSILE_STRESS = ClsConstant.MAX_TENSILE_STRESS_ROD;
         public int Length { get; set; }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace Dalmevan.Forms
 			// btnOk_Click.
 			newAnchor = Anchor;
 			cbCeilingType.DataSource = ClsAnchor.anchorList.Select(a => a.CeilingType).Distinct().ToList();
-			if (LR.Type == 3)
+			if (LR.Type == (int)ClsConstant.Case.SINGLE_PIPE)
 			{
 				lblFL.Visible = tbFL.Visible = false;
 				lblFR.Text = "Maximum Reaction (N)";

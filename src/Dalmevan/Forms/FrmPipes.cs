@@ -70,9 +70,9 @@ namespace Dalmevan.Forms
         }
         private void FrmPipes_Load(object sender, EventArgs e)
         {
-            // Rack type 3 has no support distance or nut/clip choice, and the nut list is never
-            // filled for it.
-            if(LR.Type==3)
+            // A single-pipe rack has no support distance or nut/clip choice, and the nut list is
+            // never filled for it.
+            if(LR.Type==(int)ClsConstant.Case.SINGLE_PIPE)
             {
                 lblDistance.Enabled = nudLength.Enabled = gbNutClix.Enabled = false;
             }
@@ -144,7 +144,7 @@ namespace Dalmevan.Forms
 
 
 
-            if (LR.Type != 3)
+            if (LR.Type != (int)ClsConstant.Case.SINGLE_PIPE)
             {
                 var clampSNM = from S in ClsSpringNut.springNutList
                                where S.Type == LR.Channels[pipe.Y].Property.FastenerType
@@ -429,7 +429,7 @@ namespace Dalmevan.Forms
                 double f = load / (permissibleload * 10);
 
                 tbClampUtilization.Text = Math.Round(f, 2).ToString();
-                if (LR.Type != 3)
+                if (LR.Type != (int)ClsConstant.Case.SINGLE_PIPE)
                 {
                     var clampSNM = from S in ClsSpringNut.springNutList
                                    where S.Type == LR.Channels[pipe.Y].Property.FastenerType

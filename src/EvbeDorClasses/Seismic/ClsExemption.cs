@@ -8,14 +8,14 @@ namespace EvbeDor.Classes.Seismic
         public static bool IsExempted(ClsProject project, ClsLineRack rack)
         {
             string seismicCategory = project.SeismicCategory;
-            if (rack.Type == 3)
+            if (rack.Type == (int)ClsConstant.Case.SINGLE_PIPE)
             {
-                // Type 3 racks are exempt at any category when the first rod is at most 300 long;
-                // the checks below assume Rods and Pipes each have at least one entry.
+                // Single-pipe racks are exempt at any category when the first rod is at most 300
+                // long; the checks below assume Rods and Pipes each have at least one entry.
                 if (rack.Rods[0].Length <= 300) return true;
                 if (seismicCategory == "A" || seismicCategory == "B") return true;
-                // In category C a type 3 rack needs only an importance factor of exactly 1.0; 1.5
-                // falls through to the Rp and pipe-size checks.
+                // In category C a single-pipe rack needs only an importance factor of exactly 1.0;
+                // 1.5 falls through to the Rp and pipe-size checks.
                 if (seismicCategory == "C" && rack.RackProp.Ip == 1.0) return true;
                 if ((seismicCategory == "D" || seismicCategory == "E" || seismicCategory == "F")
                     && (rack.RackProp.Ip == 1.0 && rack.getRackWeight() <= 74.0)) return true;

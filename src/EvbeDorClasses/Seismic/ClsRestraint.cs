@@ -29,17 +29,17 @@ namespace EvbeDor.Classes.Seismic {
     public double GetTension(ClsLineRack rack, double fl, double fr) {
       // The type is compared by exact string, so any type other than "Cable" is handled as
       // channel. Cable braces return no FRod term, while channel braces add FRod to the governing
-      // load. Case 3 uses rack weight times span in place of fl and fr.
+      // load. A single-pipe rack uses rack weight times span in place of fl and fr.
       if (Category.Type == "Cable")
-        return Category.RackCase == 3 ? rack.getRackWeight() * rack.Span : fl > fr ? fl : fr;
+        return Category.RackCase == (int)ClsConstant.Case.SINGLE_PIPE ? rack.getRackWeight() * rack.Span : fl > fr ? fl : fr;
       else
-        return Category.RackCase == 3 ? rack.getRackWeight() * rack.Span + FRod : fl > fr ? fl + FRod : fr + FRod;
+        return Category.RackCase == (int)ClsConstant.Case.SINGLE_PIPE ? rack.getRackWeight() * rack.Span + FRod : fl > fr ? fl + FRod : fr + FRod;
     }
 
     public double GetCompression(ClsLineRack rack, double fl, double fr) {
-      // Case 3 subtracts the weight load from FRod; other cases subtract the smaller of fl and fr.
-      // The result can be negative when the load is larger than FRod.
-      return Category.RackCase == 3 ? FRod - rack.getRackWeight() * rack.Span : FRod - (fl < fr ? fl : fr);
+      // A single-pipe rack subtracts the weight load from FRod; other cases subtract the smaller of
+      // fl and fr. The result can be negative when the load is larger than FRod.
+      return Category.RackCase == (int)ClsConstant.Case.SINGLE_PIPE ? FRod - rack.getRackWeight() * rack.Span : FRod - (fl < fr ? fl : fr);
     }
 
     public static double RoundCs(double cs)

@@ -33,8 +33,8 @@ namespace Dalmevan.Forms.Seismic
             // commited is still false here, so rebinding the ceiling list does not run its
             // handler.
             cbCeilingType.DataSource = ClsAnchor.anchorList.Select(a => a.CeilingType).Distinct().ToList();
-            // For type 3 only one reaction, the maximum, is shown, in the FR box.
-            if (LR.Type == 3)
+            // For a single-pipe rack only one reaction, the maximum, is shown, in the FR box.
+            if (LR.Type == (int)ClsConstant.Case.SINGLE_PIPE)
             {
                 lblFL.Visible = tbFL.Visible = false;
                 lblFR.Text = "Maximum Reaction (N)";
