@@ -59,8 +59,7 @@ namespace EvbeDor.Classes
         /// </summary>
         public double Q { get; set; }
         /// <summary>
-        /// Filled from the constructor argument named twoT. Channel entries hold 0.06 or 0.10, and
-        /// cantilever entries hold 0.
+        /// Channel entries hold 0.06 or 0.10, and cantilever entries hold 0.
         /// </summary>
         public double AppDistanceX { get; set; }
         /// <summary>
@@ -131,7 +130,7 @@ namespace EvbeDor.Classes
         /// ItemNumber, SifName and FastenerType keep their defaults (0 or null), and IsCantilever
         /// stays false. Such an object therefore has no article number and shows a length of 0m.
         /// </summary>
-        public ChannelProp(string type, double weight, double iy, double iz, double wy, double wz, double area, double cog, double q, double twoT)
+        public ChannelProp(string type, double weight, double iy, double iz, double wy, double wz, double area, double cog, double q, double appDistanceX)
         {
             // No values are checked. Nulls, zeros and negative values are stored as passed.
             Type = type;
@@ -143,16 +142,14 @@ namespace EvbeDor.Classes
             Area = area;
             Cog = cog;
             Q = q;
-            // The parameter twoT is stored under the name AppDistanceX, so callers who search for
-            // the property name will not find the argument by name.
-            AppDistanceX = twoT;
+            AppDistanceX = appDistanceX;
         }
         /// <summary>
         /// Full form used for every catalogue entry. The argument order differs from the property
         /// order, since height comes third here. Because most arguments are double or int, swapping
         /// two of them still compiles, so entries must follow this order exactly.
         /// </summary>
-        public ChannelProp(int id,string type, int height, double weight, double iy, double iz, double wy, double wz, double area, double cog, double q, double twoT, string material, int initialLenght, string itemNumber,bool isCantilever,string sifName,string fastenerType)
+        public ChannelProp(int id,string type, int height, double weight, double iy, double iz, double wy, double wz, double area, double cog, double q, double appDistanceX, string material, int initialLenght, string itemNumber,bool isCantilever,string sifName,string fastenerType)
         {
             // No checks are made here either. Duplicate IDs or item numbers are accepted, so
             // keeping them unique is left to whoever edits the catalogue.
@@ -168,8 +165,7 @@ namespace EvbeDor.Classes
             Area = area;
             Cog = cog;
             Q = q;
-            // The twoT argument again goes to AppDistanceX, the same as in the short constructor.
-            AppDistanceX = twoT;
+            AppDistanceX = appDistanceX;
             // Stored as given; only "GVZ" and "HDG" appear in the catalogue.
             Material = material;
             // Stored as given. It is read as metres or millimetres according to isCantilever,

@@ -95,10 +95,10 @@ namespace EvbeDor.Classes
             // length and index i corresponds to x = i*0.001.
             for (double linelength = 0; linelength <= channelLength; linelength += .001)
             {
-                var xxx = Math.Pow(linelength, 3);
+                var cube = Math.Pow(linelength, 3);
 
                 var mFleft = fLeft * linelength;
-                var mFleftx = (fLeft / 6) * xxx;
+                var mFleftx = (fLeft / 6) * cube;
 
                 var xcntr = linelength - channelLength / 2;
                 // The zero branch switches a term on only past its load point. With this condition
@@ -149,8 +149,8 @@ namespace EvbeDor.Classes
                     sumductx += ducmdistr1x;
                 }
                     // Moment
-                    var mmmm = mFleft - sumPipe -  (distr) - dsumduct + dsumductx;
-                    chnl.MomentsList.Add(mmmm);
+                    var moment = mFleft - sumPipe -  (distr) - dsumduct + dsumductx;
+                    chnl.MomentsList.Add(moment);
 
 
                     var jx = momIy; 
@@ -172,10 +172,10 @@ namespace EvbeDor.Classes
         {
             var linelength = channelLength; //погонная координата балки  
 
-            var xxx = Math.Pow(linelength, 3);
+            var cube = Math.Pow(linelength, 3);
 
             var mFleft = fLeft * linelength;
-            var mFleftx = (fLeft / 6) * xxx;
+            var mFleftx = (fLeft / 6) * cube;
 
             double sumPipe = 0;
             double sumPipePx = 0;

@@ -22,7 +22,7 @@ namespace EvbeDor.Classes {
             double chnlLoad = chnl.Property.Weight * 10.0 * channelLength;
             // Takes Iy for the bending stiffness and scales it by 10000 into the units used with
             // E.
-            double Ix = chnl.Property.Iy * 10000;
+            double momIy = chnl.Property.Iy * 10000;
 
             double sumOfLiveLoads = 0.0;
             foreach (ClsPipe p in loads) sumOfLiveLoads += p.Load(span);
@@ -45,9 +45,9 @@ namespace EvbeDor.Classes {
             // Stepping by 0.001 builds up rounding error, so the bound has half a step to spare and
             // the tip is still reached.
             for (l = 0; l <= channelLength + 0.0005; l += 0.001) {
-                double l2 = Math.Pow(l, 3);
+                double l3 = Math.Pow(l, 3);
                 double mo = fLeft * l;
-                double mom = (fLeft / 6.0) * l2;
+                double mom = (fLeft / 6.0) * l3;
 
                 double v = l - channelLength / 2.0;
                 // The self weight enters the section moment only past mid-length, as a point load
@@ -86,7 +86,7 @@ namespace EvbeDor.Classes {
                 }
                 double momentLeft = mo - mmL - m - rrr + rr - mLeft;
                 chnl.MomentsList.Add(momentLeft);
-                double defl = (mom - om - mmom - fK + fK2 - (mLeft * 1.0 / 2.0) * l * l) / (Ix * E);
+                double defl = (mom - om - mmom - fK + fK2 - (mLeft * 1.0 / 2.0) * l * l) / (momIy * E);
                 // Deflection scaled by 10^9 for the unit used in the comparison.
                 chnl.DeflectionList.Add((defl) * Math.Pow(10, 9));
             }

@@ -47,15 +47,15 @@ namespace Dalmevan.Classes
            // The label is the straight-line distance truncated to an int. Example: from (0,0) to
            // (300,400) it reads "500cm".
            d = (int)Math.Sqrt(Math.Pow((p2.X - p1.X),2) + Math.Pow((p2.Y - p1.Y),2));
-           string abc = d.ToString() + "cm";
+           string label = d.ToString() + "cm";
            Font f = new Font("Arial", 9);
            SizeF sizef = new SizeF();
-           sizef = g.MeasureString(abc, f);
+           sizef = g.MeasureString(label, f);
            // The box and the text share the same anchor, so the red frame outlines the label
            // exactly.
            using (Pen pen = new Pen(Color.Red, 1))
                g.DrawRectangle(pen, a + p1.X + (p2.X - p1.X)/2 - sizef.Width/2, b + p2.Y - (p2.Y - p1.Y)/2 - sizef.Height,sizef.Width,sizef.Height);
-           g.DrawString(abc, f, Brushes.White, new PointF(a + p1.X + (p2.X - p1.X) / 2 - sizef.Width/2, b + p2.Y - (p2.Y - p1.Y) / 2 - sizef.Height));
+           g.DrawString(label, f, Brushes.White, new PointF(a + p1.X + (p2.X - p1.X) / 2 - sizef.Width/2, b + p2.Y - (p2.Y - p1.Y) / 2 - sizef.Height));
            f.Dispose();
        }
        //---------------------------------------------------------------
@@ -239,15 +239,15 @@ namespace Dalmevan.Classes
            {
                 // Coordinates are in drawing units; dividing by 100 gives the length in the same
                 // unit as span, sT and sL, which are multiplied back by 100 when placing points.
-                // Example: a run from X=100 to X=950 gives abc = 8.5.
-                double abc = (pts[i+1].X - pts[i].X)/100d;
-                double cde = (pts[i + 1].Y - pts[i].Y) / 100d;
+                // Example: a run from X=100 to X=950 gives dx = 8.5.
+                double dx = (pts[i+1].X - pts[i].X)/100d;
+                double dy = (pts[i + 1].Y - pts[i].Y) / 100d;
                 // Only one branch runs per segment, and X is tested before Y, so a segment is
                 // handled as horizontal whenever its X changes. A segment no longer than span gets
                 // no restraints at all.
-                if (abc > 0 && Math.Abs(abc) > span)
+                if (dx > 0 && Math.Abs(dx) > span)
                 {
-                    int a = this.GetTransRestraintNum(sT, Math.Abs(abc));
+                    int a = this.GetTransRestraintNum(sT, Math.Abs(dx));
                     // The first restraint sits one span from the segment start; later ones step by
                     // sT from the last point added, so the spacing starts at span, not at zero.
                     lst.Add(new Point((int)(pts[i].X + span * 100d), pts[i].Y));
@@ -257,7 +257,7 @@ namespace Dalmevan.Classes
                         // stops as soon as the next point would pass the segment end.
                         // Example: span 1, sT 3, length 8.5 gives a = 4 and points at 1, 4 and 7;
                         // the step to 10 is past 8.5, so the loop stops at three.
-                        if(lst[lst.Count - 1].X + sT*100d - pts[i].X <= Math.Abs(abc*100d))
+                        if(lst[lst.Count - 1].X + sT*100d - pts[i].X <= Math.Abs(dx*100d))
                         {
                             // Each new point is cast to int after adding sT*100, so a fractional
                             // step is truncated on every step and the error builds up along long
@@ -270,9 +270,9 @@ namespace Dalmevan.Classes
                         }
                     }
                 }
-                else if (abc < 0 && Math.Abs(abc) > span)
+                else if (dx < 0 && Math.Abs(dx) > span)
                 {
-                    int a = this.GetTransRestraintNum(sT, Math.Abs(abc));
+                    int a = this.GetTransRestraintNum(sT, Math.Abs(dx));
                     lst.Add(new Point((int)(pts[i].X - span * 100d), pts[i].Y));                   
                     for (int j = 1; j < a; j++)
                     {
@@ -287,13 +287,13 @@ namespace Dalmevan.Classes
                         }
                     }
                 }
-                else if (cde > 0 && Math.Abs(cde) > span)
+                else if (dy > 0 && Math.Abs(dy) > span)
                 {
-                    int a = this.GetTransRestraintNum(sT, Math.Abs(cde));
+                    int a = this.GetTransRestraintNum(sT, Math.Abs(dy));
                     lst.Add(new Point(pts[i].X, (int)(pts[i].Y + span * 100d)));
                     for (int j = 1; j < a; j++)
                     {
-                        if (lst[lst.Count - 1].Y + sT*100d - pts[i].Y <= Math.Abs(cde*100d))
+                        if (lst[lst.Count - 1].Y + sT*100d - pts[i].Y <= Math.Abs(dy*100d))
                         {
                             lst.Add(new Point(pts[i].X, (int)(lst[lst.Count - 1].Y + sT*100d)));
                         }
@@ -303,9 +303,9 @@ namespace Dalmevan.Classes
                         }
                     }
                 }
-                else if (cde < 0 && Math.Abs(cde) > span)
+                else if (dy < 0 && Math.Abs(dy) > span)
                 {
-                    int a = this.GetTransRestraintNum(sT, Math.Abs(cde));
+                    int a = this.GetTransRestraintNum(sT, Math.Abs(dy));
                     lst.Add(new Point(pts[i].X, (int)(pts[i].Y - span * 100d)));
                     for (int j = 1; j < a; j++)
                     {
@@ -329,18 +329,18 @@ namespace Dalmevan.Classes
            List<Point> lst = new List<Point>();
            for (int i = 0; i < pts.Count - 1; i++)
            {
-               double abc = (pts[i + 1].X - pts[i].X)/100d;
-               double cde = (pts[i + 1].Y - pts[i].Y)/100d;
-               if (abc > 0 && Math.Abs(abc) > span)
+               double dx = (pts[i + 1].X - pts[i].X)/100d;
+               double dy = (pts[i + 1].Y - pts[i].Y)/100d;
+               if (dx > 0 && Math.Abs(dx) > span)
                {
-                   int a = this.GetLongRestraintNum(sT, sL, Math.Abs(abc));
+                   int a = this.GetLongRestraintNum(sT, sL, Math.Abs(dx));
                    lst.Add(new Point((int)(pts[i].X + span*100d), pts[i].Y));
                    for (int j = 1; j < a; j++)
                    {
                        // Points step by sL while the count bands are based on sT, so when sL is
                        // larger the end-of-segment check, not the count, usually sets how many
                        // points are placed.
-                       if (lst[lst.Count - 1].X + sL*100d - pts[i].X <= Math.Abs(abc*100d))
+                       if (lst[lst.Count - 1].X + sL*100d - pts[i].X <= Math.Abs(dx*100d))
                        {
                            lst.Add(new Point((int)(lst[lst.Count - 1].X + sL*100d), pts[i].Y));
                        }
@@ -350,9 +350,9 @@ namespace Dalmevan.Classes
                        }
                    }
                }
-               else if (abc < 0 && Math.Abs(abc) > span)
+               else if (dx < 0 && Math.Abs(dx) > span)
                {
-                   int a = this.GetLongRestraintNum(sT, sL, Math.Abs(abc));
+                   int a = this.GetLongRestraintNum(sT, sL, Math.Abs(dx));
                    lst.Add(new Point((int)(pts[i].X - span*100d), pts[i].Y));
                    for (int j = 1; j < a; j++)
                    {
@@ -366,13 +366,13 @@ namespace Dalmevan.Classes
                        }
                    }
                }
-               else if (cde > 0 && Math.Abs(cde) > span)
+               else if (dy > 0 && Math.Abs(dy) > span)
                {
-                   int a = this.GetLongRestraintNum(sT, sL, Math.Abs(cde));
+                   int a = this.GetLongRestraintNum(sT, sL, Math.Abs(dy));
                    lst.Add(new Point(pts[i].X, (int)(pts[i].Y + span*100d)));
                    for (int j = 1; j < a; j++)
                    {
-                       if (lst[lst.Count - 1].Y + sL*100d - pts[i].Y <= Math.Abs(cde*100d))
+                       if (lst[lst.Count - 1].Y + sL*100d - pts[i].Y <= Math.Abs(dy*100d))
                        {
                            lst.Add(new Point(pts[i].X, (int)(lst[lst.Count - 1].Y + sL*100d)));
                        }
@@ -382,9 +382,9 @@ namespace Dalmevan.Classes
                        }
                    }
                }
-               else if (cde < 0 && Math.Abs(cde) > span)
+               else if (dy < 0 && Math.Abs(dy) > span)
                {
-                   int a = this.GetLongRestraintNum(sT, sL, Math.Abs(cde));
+                   int a = this.GetLongRestraintNum(sT, sL, Math.Abs(dy));
                    lst.Add(new Point(pts[i].X, (int)(pts[i].Y - span*100d)));
                    for (int j = 1; j < a; j++)
                    {
@@ -408,13 +408,13 @@ namespace Dalmevan.Classes
            Point r;
            for (int i = 0; i < pts.Count - 1; i++)
            {
-               int abc = pts[i + 1].X - pts[i].X;
-               int cde = pts[i + 1].Y - pts[i].Y;
+               int dx = pts[i + 1].X - pts[i].X;
+               int dy = pts[i + 1].Y - pts[i].Y;
                // Unlike the restraint methods, this works directly in drawing units with no /100
                // scaling. Points start one span from the segment start, and the strict comparison
                // keeps any mark off the segment end. A span of zero or less never advances, so the
                // loop never ends.
-               if (abc > 0)
+               if (dx > 0)
                {
                   int j = span;
                   while (pts[i].X + j < pts[i + 1].X)
@@ -426,7 +426,7 @@ namespace Dalmevan.Classes
                        j += span;
                    }
                }
-               else if (abc < 0)
+               else if (dx < 0)
                {
                    int j = span;
                    while (pts[i].X - j > pts[i + 1].X)
@@ -438,7 +438,7 @@ namespace Dalmevan.Classes
                        j += span;
                    }
                }
-               else if (cde > 0)
+               else if (dy > 0)
                {
                    int j = span;
                    while (pts[i].Y + j < pts[i + 1].Y)
@@ -450,7 +450,7 @@ namespace Dalmevan.Classes
                        j += span;
                    }
                }
-               else if (cde < 0)
+               else if (dy < 0)
                {
                    int j = span;
                    while (pts[i].Y - j > pts[i + 1].Y)

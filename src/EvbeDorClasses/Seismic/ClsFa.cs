@@ -63,13 +63,10 @@ namespace EvbeDor.Classes.Seismic
 
         public ClsFa ()
         { }
-        /// <summary>
-        /// The parameter named maxSs is stored as MinSs.
-        /// </summary>
-        public ClsFa(char soilType , double maxSs , double fa)
+        public ClsFa(char soilType , double minSs , double fa)
         {
             SoilType = soilType;
-            MinSs = maxSs;
+            MinSs = minSs;
             Fa = fa;
         }
 

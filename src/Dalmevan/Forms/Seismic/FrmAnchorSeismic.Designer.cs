@@ -421,7 +421,7 @@ namespace Dalmevan.Forms.Seismic
             this.MinimizeBox = false;
             this.Name = "FrmAnchorSeismic";
             this.Text = "Anchor Seismic Calculations";
-            this.Load += new System.EventHandler(this.FrmAnchor_Load);
+            this.Load += new System.EventHandler(this.FrmAnchorSeismic_Load);
             this.pnlDb.ResumeLayout(false);
             this.pnlDb.PerformLayout();
             this.pnlConcreteCoef.ResumeLayout(false);

@@ -26,7 +26,7 @@ namespace Dalmevan.Forms.Seismic
             FR = lineRack.FR;
         }
 
-        private void FrmAnchor_Load(object sender, EventArgs e)
+        private void FrmAnchorSeismic_Load(object sender, EventArgs e)
         {
             gbControls.Enabled = false;
             newAnchor = Anchor;
@@ -68,7 +68,7 @@ namespace Dalmevan.Forms.Seismic
                 // Each path clears the force text before setting it. This makes TextChanged, and
                 // so calculate, fire even when the new capacity equals the old one.
                 tbTensileForce.Text = "";
-                #region Not Hallow Core Anchor
+                #region Beam Clamp
                 if (cbAnchorType.SelectedItem == (object)"Beam clamp")
                 {
                     tbTensileForce.Text = null;
@@ -85,7 +85,7 @@ namespace Dalmevan.Forms.Seismic
                     }
                 }
                 #endregion
-                #region Hallow Core Anchor
+                #region Hollow Core Anchor
                 if (cbAnchorType.SelectedItem == (object)"Hollow core anchor")
                 {
                     commited = false;
@@ -102,7 +102,7 @@ namespace Dalmevan.Forms.Seismic
                 else
                     pnlDb.Enabled = false;
                 #endregion
-                #region Drop in Hallow Core Anchor
+                #region Drop in Anchor
                 if (cbAnchorType.SelectedItem == (object)"Drop in anchor")
                 {
                     commited = false;
@@ -157,9 +157,9 @@ namespace Dalmevan.Forms.Seismic
         public void calculate()
         {
             // The governing tension is the larger of the two restraint tensions.
-            double tension = LR.RestraintT.GetTension(LR, LR.FL, LR.FR);
-            double tension1 = LR.RestraintL.GetTension(LR, LR.FL, LR.FR);
-            tbTension.Text = Math.Round(Math.Max(tension, tension1), 2).ToString();
+            double tensionT = LR.RestraintT.GetTension(LR, LR.FL, LR.FR);
+            double tensionL = LR.RestraintL.GetTension(LR, LR.FL, LR.FR);
+            tbTension.Text = Math.Round(Math.Max(tensionT, tensionL), 2).ToString();
 
             lblMsg.Text = "";
             // Ratio and verdict are only shown once a capacity is displayed, so an anchor is
@@ -170,11 +170,11 @@ namespace Dalmevan.Forms.Seismic
 
                 // Double division, so a capacity of 0 gives Infinity or NaN, not an exception.
                 // Example: 1200 N over a capacity of 4000 gives 0.3.
-                double ratio = Math.Max(tension, tension1) / tVal;
+                double ratio = Math.Max(tensionT, tensionL) / tVal;
 
                 tbTensileRatio.Text = Math.Round(ratio, 2).ToString();
 
-                double tForce = Math.Max(tension, tension1);
+                double tForce = Math.Max(tensionT, tensionL);
 
                 if (newAnchor.GetResult(tForce))
                 {

@@ -51,18 +51,18 @@ namespace Dalmevan.Forms.Seismic {
 			// all pipes governs.
 			double MinCs=double.PositiveInfinity;			
 			for(int i=0;i<LineRack.Pipes.Count;i++) {
-				ClsPipeRestraintSpacing tmp= ClsPipeRestraintSpacing.pipeRestraintList.Where(c=>(c.PipeType==LineRack.Pipes[i].Property.Type
+				ClsPipeRestraintSpacing pipeRestraint= ClsPipeRestraintSpacing.pipeRestraintList.Where(c=>(c.PipeType==LineRack.Pipes[i].Property.Type
 					&&c.OuterDiameter==LineRack.Pipes[i].Property.ExternalDiameter)
 					&&c.RestraintCategory=="ST").FirstOrDefault();
 				double CsT;
 				// Exact matches assume RoundCs returns one of the table's Cs columns; any other
 				// value uses the Cs2 column.
-				if(Cs==0.25) CsT=tmp.Cs0_25;
-				else if(Cs==0.5) CsT=tmp.Cs0_5;
-				else if(Cs==0.75) CsT=tmp.Cs0_75;
-				else if(Cs==1) CsT=tmp.Cs1;
-				else if(Cs==1.5) CsT=tmp.Cs1_5;
-				else CsT=tmp.Cs2;
+				if(Cs==0.25) CsT=pipeRestraint.Cs0_25;
+				else if(Cs==0.5) CsT=pipeRestraint.Cs0_5;
+				else if(Cs==0.75) CsT=pipeRestraint.Cs0_75;
+				else if(Cs==1) CsT=pipeRestraint.Cs1;
+				else if(Cs==1.5) CsT=pipeRestraint.Cs1_5;
+				else CsT=pipeRestraint.Cs2;
 				if(CsT<MinCs) MinCs=CsT;
 			}
 			// Ducts cap the spacing at MIN_DUCT_ST.

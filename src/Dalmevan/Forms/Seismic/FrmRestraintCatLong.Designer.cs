@@ -30,9 +30,9 @@ namespace Dalmevan.Forms.Seismic
             this.label4 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.nudSL = new System.Windows.Forms.NumericUpDown();
-            this.tbCompressionT = new System.Windows.Forms.TextBox();
+            this.tbCompressionL = new System.Windows.Forms.TextBox();
             this.label13 = new System.Windows.Forms.Label();
-            this.tbTensionT = new System.Windows.Forms.TextBox();
+            this.tbTensionL = new System.Windows.Forms.TextBox();
             this.label12 = new System.Windows.Forms.Label();
             this.btnOk = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -129,8 +129,8 @@ namespace Dalmevan.Forms.Seismic
             this.cbRestraintTypeSL.Name = "cbRestraintTypeSL";
             this.cbRestraintTypeSL.Size = new System.Drawing.Size(100, 21);
             this.cbRestraintTypeSL.TabIndex = 35;
-            this.cbRestraintTypeSL.SelectedIndexChanged += new System.EventHandler(this.cbRestraintTypeST_SelectedIndexChanged);
-            this.cbRestraintTypeSL.Click += new System.EventHandler(this.cbRestraintTypeST_SelectedIndexChanged);
+            this.cbRestraintTypeSL.SelectedIndexChanged += new System.EventHandler(this.cbRestraintTypeSL_SelectedIndexChanged);
+            this.cbRestraintTypeSL.Click += new System.EventHandler(this.cbRestraintTypeSL_SelectedIndexChanged);
             // 
             // label5
             // 
@@ -152,7 +152,7 @@ namespace Dalmevan.Forms.Seismic
             this.cbAnglesSL.Name = "cbAnglesSL";
             this.cbAnglesSL.Size = new System.Drawing.Size(100, 21);
             this.cbAnglesSL.TabIndex = 33;
-            this.cbAnglesSL.SelectedIndexChanged += new System.EventHandler(this.cbAnglesST_SelectedIndexChanged);
+            this.cbAnglesSL.SelectedIndexChanged += new System.EventHandler(this.cbAnglesSL_SelectedIndexChanged);
             // 
             // label6
             // 
@@ -197,15 +197,15 @@ namespace Dalmevan.Forms.Seismic
             this.nudSL.ReadOnly = true;
             this.nudSL.Size = new System.Drawing.Size(137, 20);
             this.nudSL.TabIndex = 7;
-            this.nudSL.ValueChanged += new System.EventHandler(this.nudST_ValueChanged);
+            this.nudSL.ValueChanged += new System.EventHandler(this.nudSL_ValueChanged);
             // 
-            // tbCompressionT
+            // tbCompressionL
             // 
-            this.tbCompressionT.Location = new System.Drawing.Point(346, 423);
-            this.tbCompressionT.Name = "tbCompressionT";
-            this.tbCompressionT.ReadOnly = true;
-            this.tbCompressionT.Size = new System.Drawing.Size(106, 20);
-            this.tbCompressionT.TabIndex = 50;
+            this.tbCompressionL.Location = new System.Drawing.Point(346, 423);
+            this.tbCompressionL.Name = "tbCompressionL";
+            this.tbCompressionL.ReadOnly = true;
+            this.tbCompressionL.Size = new System.Drawing.Size(106, 20);
+            this.tbCompressionL.TabIndex = 50;
             // 
             // label13
             // 
@@ -216,13 +216,13 @@ namespace Dalmevan.Forms.Seismic
             this.label13.TabIndex = 49;
             this.label13.Text = "Compression";
             // 
-            // tbTensionT
+            // tbTensionL
             // 
-            this.tbTensionT.Location = new System.Drawing.Point(346, 397);
-            this.tbTensionT.Name = "tbTensionT";
-            this.tbTensionT.ReadOnly = true;
-            this.tbTensionT.Size = new System.Drawing.Size(106, 20);
-            this.tbTensionT.TabIndex = 48;
+            this.tbTensionL.Location = new System.Drawing.Point(346, 397);
+            this.tbTensionL.Name = "tbTensionL";
+            this.tbTensionL.ReadOnly = true;
+            this.tbTensionL.Size = new System.Drawing.Size(106, 20);
+            this.tbTensionL.TabIndex = 48;
             // 
             // label12
             // 
@@ -241,7 +241,7 @@ namespace Dalmevan.Forms.Seismic
             this.btnOk.TabIndex = 52;
             this.btnOk.Text = "OK";
             this.btnOk.UseVisualStyleBackColor = true;
-            this.btnOk.Click += new System.EventHandler(this.btnOk_Click_1);
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // groupBox1
             // 
@@ -293,9 +293,9 @@ namespace Dalmevan.Forms.Seismic
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(487, 461);
             this.Controls.Add(this.btnOk);
-            this.Controls.Add(this.tbCompressionT);
+            this.Controls.Add(this.tbCompressionL);
             this.Controls.Add(this.label13);
-            this.Controls.Add(this.tbTensionT);
+            this.Controls.Add(this.tbTensionL);
             this.Controls.Add(this.label12);
             this.Controls.Add(this.groupBox2);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -330,9 +330,9 @@ namespace Dalmevan.Forms.Seismic
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.NumericUpDown nudSL;
-        private System.Windows.Forms.TextBox tbCompressionT;
+        private System.Windows.Forms.TextBox tbCompressionL;
         private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.TextBox tbTensionT;
+        private System.Windows.Forms.TextBox tbTensionL;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Button btnOk;
         private System.Windows.Forms.GroupBox groupBox1;

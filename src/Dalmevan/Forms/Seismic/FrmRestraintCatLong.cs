@@ -133,7 +133,7 @@ namespace Dalmevan.Forms.Seismic
             lblTitleL.Text = Restraint.Category.CatTitle;
         }
 
-        private void cbRestraintTypeST_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbRestraintTypeSL_SelectedIndexChanged(object sender, EventArgs e)
         {
                results =
                     ClsRestraintCat.ResCatList.Where(
@@ -208,19 +208,19 @@ namespace Dalmevan.Forms.Seismic
             Restraint.FRod = fRod;
 
             var tension = Restraint.GetTension(LineRack, LineRack.FL, LineRack.FR);
-            tbTensionT.Text = Math.Round(tension, 2).ToString();
+            tbTensionL.Text = Math.Round(tension, 2).ToString();
 
             var compress = Restraint.GetCompression(LineRack, LineRack.FL, LineRack.FR);
-            tbCompressionT.Text = Math.Round(compress, 2).ToString();
+            tbCompressionL.Text = Math.Round(compress, 2).ToString();
         }
-        private void nudST_ValueChanged(object sender, EventArgs e)
+        private void nudSL_ValueChanged(object sender, EventArgs e)
         {
             Restraint.S = (double)this.nudSL.Value;
             LineRack.RestraintL = Restraint;
             calculate();
         }
 
-        private void cbAnglesST_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbAnglesSL_SelectedIndexChanged(object sender, EventArgs e)
         {
             Restraint.Angle = Convert.ToInt32(cbAnglesSL.SelectedItem);
             LineRack.RestraintL = Restraint;
@@ -232,7 +232,7 @@ namespace Dalmevan.Forms.Seismic
             calculate();
         }
 
-        private void btnOk_Click_1(object sender, EventArgs e)
+        private void btnOk_Click(object sender, EventArgs e)
         {
             // Reads the controls again so the next form gets the values shown.
             Restraint.Angle = Convert.ToInt32(cbAnglesSL.SelectedItem);
