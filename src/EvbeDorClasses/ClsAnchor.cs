@@ -114,10 +114,9 @@ namespace EvbeDor.Classes
         }
 
         /// <summary>
-        /// Builds the catalogue in a local list and publishes it to anchorList only once every row
-        /// exists. This runs once per application domain, before the first access to any static
-        /// member of the class. An exception thrown here would leave the type unusable for the rest
-        /// of the run.
+        /// Builds the catalogue into anchorList. This runs once per application domain, before the
+        /// first access to any static member of the class. An exception thrown here would leave the
+        /// type unusable for the rest of the run.
         /// </summary>
         static ClsAnchor()
         {
@@ -130,7 +129,7 @@ namespace EvbeDor.Classes
             // hollow core anchor rows, so a change to one of them has to be made in every copy.
             // SubCategory texts for the shield anchors contain an em dash, and they only match
             // text written with the same character.
-            List<ClsAnchor> tmpList = new List<ClsAnchor>()
+            anchorList = new List<ClsAnchor>()
             {
             new ClsAnchor(ceilingType:"Concrete",anchorType:"Drop in anchor", subCategory: "TP DA", itemNumber:"TP 6762", code:"TP DA M08", size:"M8", db:"", cracked: false, concreteCoef: "C20/25",quantityBox: 100,maxTensileForce: 4611,maxSheerForce:5533),
             new ClsAnchor(ceilingType:"Concrete",anchorType:"Drop in anchor", subCategory: "TP DA", itemNumber:"TP 6763", code:"TP DA M10", size:"M10", db:"", cracked: false, concreteCoef: "C20/25",quantityBox: 50,maxTensileForce: 6048,maxSheerForce:7280),
@@ -302,11 +301,6 @@ namespace EvbeDor.Classes
             new ClsAnchor(ceilingType:"Steel structure",anchorType:"Beam clamp", subCategory: "", itemNumber:"TP 4049", code:"TPBC beam clamp M12", size:"M12", db:"", cracked: null, concreteCoef: "",quantityBox: 25 ,maxTensileForce: 3500, maxSheerForce:null),
 
             };
-
-            // This is the only assignment of the list in the shown code. Until it runs, anchorList
-            // is null, but that state cannot be observed from outside, because the static
-            // constructor finishes before any outside read.
-            anchorList = tmpList;
         }
     }
 }

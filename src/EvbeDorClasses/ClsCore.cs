@@ -153,10 +153,9 @@ namespace EvbeDor.Classes
                     chnl.MomentsList.Add(moment);
 
 
-                    var jx = momIy; 
 
                     //Deflection
-                    var generalDeflection = (mFleftx - (mdistr) - sumPipePx - sumduct + sumductx + c1 * linelength) / (jx * elasticityModule) * Math.Pow(10, 9);
+                    var generalDeflection = (mFleftx - (mdistr) - sumPipePx - sumduct + sumductx + c1 * linelength) / (momIy * elasticityModule) * Math.Pow(10, 9);
                     chnl.DeflectionList.Add(generalDeflection);
 
             }

@@ -56,10 +56,9 @@ namespace EvbeDor.Classes
             // Area-like term pi*r^2 with pi as 3.14. Rows whose BoltRadius is 0 make it 0 and the
             // division below gives infinity, so GetResult fails.
             double d = sif.BoltRadius * sif.BoltRadius * 3.14;
-            double tao = F ;
             // Force shared over six of these terms: with radius 5, d = 78.5 and F = 1000 gives
             // 4000/471, about 8.49.
-            tao = (4 *F/(6*d) ) ;
+            double tao = 4 * F / (6 * d);
             return tao;
         }
         public double ShearYieldStress 

@@ -49,8 +49,7 @@ namespace Dalmevan.Classes
            d = (int)Math.Sqrt(Math.Pow((p2.X - p1.X),2) + Math.Pow((p2.Y - p1.Y),2));
            string label = d.ToString() + "cm";
            Font f = new Font("Arial", 9);
-           SizeF sizef = new SizeF();
-           sizef = g.MeasureString(label, f);
+           SizeF sizef = g.MeasureString(label, f);
            // The box and the text share the same anchor, so the red frame outlines the label
            // exactly.
            using (Pen pen = new Pen(Color.Red, 1))
@@ -82,8 +81,6 @@ namespace Dalmevan.Classes
        {
            string s = "Transversal Restraint";
            Font f = new Font("Arial", 9);
-           SizeF sizef = new SizeF();
-           sizef = g.MeasureString(s, f);
            Pen p = new Pen(Color.FromArgb(255, 255, 0, 0), 1.5f);
            p.Alignment = System.Drawing.Drawing2D.PenAlignment.Center;                     
            g.TranslateTransform(10,10);          
@@ -98,8 +95,6 @@ namespace Dalmevan.Classes
        {
            string s = "Longitudinal Restraint";
            Font f = new Font("Arial", 9);
-           SizeF sizef = new SizeF();
-           sizef = g.MeasureString(s, f);
            Pen p = new Pen(Color.FromArgb(255, 0 , 255 ,0), 1.5f);
            p.Alignment = System.Drawing.Drawing2D.PenAlignment.Center;
            g.TranslateTransform(10,30);
@@ -116,8 +111,6 @@ namespace Dalmevan.Classes
        {
            string s = "Span";
            Font f = new Font("Arial", 9);
-           SizeF sizef = new SizeF();
-           sizef = g.MeasureString(s, f);
            Pen p = new Pen(Color.FromArgb(255, 255, 0, 0), 1.5f);
            p.Alignment = System.Drawing.Drawing2D.PenAlignment.Center;
            g.TranslateTransform(10, 50);

@@ -111,8 +111,7 @@ namespace Dalmevan.Forms
 					newAnchor = ClsAnchor.anchorList.Where(a => (a.CeilingType == ceilingType)).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).FirstOrDefault();
 					if (newAnchor != null)
 					{
-						int maxTensileForce = newAnchor.MaxTensileForce;
-						tbTensileForce.Text = maxTensileForce.ToString();
+						tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
 					}
 				}
 
@@ -232,8 +231,7 @@ namespace Dalmevan.Forms
 				newAnchor = ClsAnchor.anchorList.Where(a => (a.CeilingType == ceilingType)).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Db == cbDb.SelectedItem).Where(a => a.Size.Equals(Rod.Property.Dimension)).FirstOrDefault();
 				if (newAnchor != null)
 				{
-					int maxTensileForce = newAnchor.MaxTensileForce;
-					tbTensileForce.Text = maxTensileForce.ToString();
+					tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
 				}
 			}
 		}
@@ -247,8 +245,7 @@ namespace Dalmevan.Forms
 				newAnchor = ClsAnchor.anchorList.Where(a => (a.CeilingType == ceilingType)).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.SubCategory == cbShieldAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).FirstOrDefault();
 				if (newAnchor != null)
 				{
-					int maxTensileForce = newAnchor.MaxTensileForce;
-					tbTensileForce.Text = maxTensileForce.ToString();
+					tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
 				}
 			}
 		}
@@ -293,8 +290,7 @@ namespace Dalmevan.Forms
 					newAnchor = ClsAnchor.anchorList.Where(a => (a.CeilingType == ceilingType)).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.SubCategory == cbDropInAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).Where(a => a.Cracked == true).FirstOrDefault();
 					if (newAnchor != null)
 					{
-						int maxTensileForce = newAnchor.MaxTensileForce;
-						tbTensileForce.Text = maxTensileForce.ToString();
+						tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
 					}
 				}
 				else
@@ -326,8 +322,7 @@ namespace Dalmevan.Forms
 					newAnchor = ClsAnchor.anchorList.Where(a => (a.CeilingType == ceilingType)).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.SubCategory == cbDropInAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).Where(a => a.Cracked == false).Where(a => a.ConcreteCoef == cbConcreteCoef.SelectedItem).FirstOrDefault();
 					if (newAnchor != null)
 					{
-						int maxTensileForce = newAnchor.MaxTensileForce;
-						tbTensileForce.Text = maxTensileForce.ToString();
+						tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
 					}
 				}
 			}

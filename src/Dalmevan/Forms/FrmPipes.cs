@@ -19,13 +19,11 @@ namespace Dalmevan.Forms
         public bool IsClosed { get; set; }
         public double calMaxSpan(double pwm)
         {
-            ClsPipe p = this.pipe;
-
             // Pipes of the first listed type skip the stress check and get a fixed span: 1.5 for
             // " - DN 40 mm - ", 2 for every other size.
-            if (p.Property.Type == PipeProp.pipePropList[0].Type)
+            if (pipe.Property.Type == PipeProp.pipePropList[0].Type)
 
-                if (p.Property.DNmm == " - DN 40 mm - ")
+                if (pipe.Property.DNmm == " - DN 40 mm - ")
 
                     return 1.5;
                 else
@@ -45,9 +43,9 @@ namespace Dalmevan.Forms
 
                     n += 1;
 
-                    double ii = n * p.Property.InitialSpan * 3.281;
-                    double M = 1.2 * loadPerSpan * ii * ii / p.Property.SectionModulus;
-                    double d = 17.1 * loadPerSpan * Math.Pow(ii, 4) / (p.Property.ModElasticity * p.Property.MomInertia);
+                    double ii = n * pipe.Property.InitialSpan * 3.281;
+                    double M = 1.2 * loadPerSpan * ii * ii / pipe.Property.SectionModulus;
+                    double d = 17.1 * loadPerSpan * Math.Pow(ii, 4) / (pipe.Property.ModElasticity * pipe.Property.MomInertia);
 
                     double qq = 3.13 / Math.Pow(d, 0.5);
 
@@ -55,16 +53,16 @@ namespace Dalmevan.Forms
                     // The loop stops at the first multiple that fails either check: the moment
                     // reaches BendingStress, or qq drops to 4 or below. So n - 1 is the last
                     // multiple that passed both. If the first step already fails, the result is 0.
-                    if (M >= p.Property.BendingStress || qq <= 4)
+                    if (M >= pipe.Property.BendingStress || qq <= 4)
                         flag = false;
                 }
 
                 // The passing span is capped at LimitSpan. Example: InitialSpan 0.5 and a first
                 // failure at n = 5 give 2.0, or LimitSpan if that is smaller.
-                if ((n - 1) * p.Property.InitialSpan < p.Property.LimitSpan)
-                    return (n - 1) * p.Property.InitialSpan;
+                if ((n - 1) * pipe.Property.InitialSpan < pipe.Property.LimitSpan)
+                    return (n - 1) * pipe.Property.InitialSpan;
                 else
-                    return p.Property.LimitSpan;
+                    return pipe.Property.LimitSpan;
 
             }
         }
@@ -112,7 +110,7 @@ namespace Dalmevan.Forms
             nudLength.Value = pipe.X;
             nudSafetyFactor.Value = Convert.ToDecimal(pipe.SafetyFactor);//safety fac
 
-            nudRadius.Value = (decimal)pipe.Radius;
+            nudRadius.Value = pipe.Radius;
 
 
 
@@ -462,8 +460,7 @@ namespace Dalmevan.Forms
                     {
                         cbRodLength.Visible = false;
                         nudSmallRodLength.Visible = true;
-                        var spr = ClsSpringNut.springNutList.Where(s => s.DescriptionSpring == cbNutClix.SelectedItem as string).FirstOrDefault();
-                        pipe.SpringNut = spr;
+                        pipe.SpringNut = ClsSpringNut.springNutList.Where(s => s.DescriptionSpring == cbNutClix.SelectedItem as string).FirstOrDefault();
                     }
 
             }
@@ -504,8 +501,7 @@ namespace Dalmevan.Forms
         {
             if (commited)
             {
-                var spr = ClsSpringNut.springNutList.Where(s => s.DescriptionSpring == cbNutClix.SelectedItem as string && s.Length == int.Parse(cbRodLength.SelectedItem.ToString())).FirstOrDefault();
-                pipe.SpringNut = spr;
+                pipe.SpringNut = ClsSpringNut.springNutList.Where(s => s.DescriptionSpring == cbNutClix.SelectedItem as string && s.Length == int.Parse(cbRodLength.SelectedItem.ToString())).FirstOrDefault();
 
             }
         }

@@ -69,28 +69,26 @@ namespace Dalmevan.Forms.Seismic
                 // so calculate, fire even when the new capacity equals the old one.
                 tbTensileForce.Text = "";
                 #region Beam Clamp
-                if (cbAnchorType.SelectedItem == (object)"Beam clamp")
+                if (cbAnchorType.SelectedItem == "Beam clamp")
                 {
                     tbTensileForce.Text = null;
 
                     string ceilingType = cbCeilingType.SelectedItem.ToString();
 
-                    newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).FirstOrDefault();
+                    newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).FirstOrDefault();
 
                     if (newAnchor != null)
                     {
-                        int rof = newAnchor.MaxTensileForce;
-
-                        tbTensileForce.Text = rof.ToString();
+                        tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
                     }
                 }
                 #endregion
                 #region Hollow Core Anchor
-                if (cbAnchorType.SelectedItem == (object)"Hollow core anchor")
+                if (cbAnchorType.SelectedItem == "Hollow core anchor")
                 {
                     commited = false;
                     pnlDb.Enabled = true;
-                    cbDb.DataSource = ClsAnchor.anchorList.Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Select(a => a.Db).Distinct().ToList();
+                    cbDb.DataSource = ClsAnchor.anchorList.Where(a => a.AnchorType == cbAnchorType.SelectedItem).Select(a => a.Db).Distinct().ToList();
                     cbDb.SelectedIndex = -1;
                     commited = true;
                     // An empty saved Db falls back to the first thickness in the list.
@@ -103,15 +101,15 @@ namespace Dalmevan.Forms.Seismic
                     pnlDb.Enabled = false;
                 #endregion
                 #region Drop in Anchor
-                if (cbAnchorType.SelectedItem == (object)"Drop in anchor")
+                if (cbAnchorType.SelectedItem == "Drop in anchor")
                 {
                     commited = false;
                     pnlConcreteCoef.Enabled = true;
 
-                    cbDropInAnchorType.DataSource = ClsAnchor.anchorList.Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Cracked == true).Select(a => a.SubCategory).Distinct().ToList();
+                    cbDropInAnchorType.DataSource = ClsAnchor.anchorList.Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Cracked == true).Select(a => a.SubCategory).Distinct().ToList();
                     cbDropInAnchorType.SelectedIndex = -1;
 
-                    cbConcreteCoef.DataSource = ClsAnchor.anchorList.Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Cracked == false).Select(a => a.ConcreteCoef).Distinct().ToList();
+                    cbConcreteCoef.DataSource = ClsAnchor.anchorList.Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Cracked == false).Select(a => a.ConcreteCoef).Distinct().ToList();
 
                     cbConcreteCoef.SelectedIndex = -1;
                     commited = true;
@@ -136,11 +134,11 @@ namespace Dalmevan.Forms.Seismic
                 #endregion
 
                 #region Shield Anchor
-                if (cbAnchorType.SelectedItem == (object)"Shield anchor")
+                if (cbAnchorType.SelectedItem == "Shield anchor")
                 {
                     commited = false;
                     pnlShieldAnchor.Enabled = true;
-                    cbShieldAnchorType.DataSource = ClsAnchor.anchorList.Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Select(a => a.SubCategory).Distinct().ToList();
+                    cbShieldAnchorType.DataSource = ClsAnchor.anchorList.Where(a => a.AnchorType == cbAnchorType.SelectedItem).Select(a => a.SubCategory).Distinct().ToList();
                     cbShieldAnchorType.SelectedIndex = -1;
                     commited = true;
                     cbShieldAnchorType.SelectedItem = Anchor.SubCategory.ToString();
@@ -208,12 +206,10 @@ namespace Dalmevan.Forms.Seismic
             {
                 tbTensileForce.Text = null;
                 string ceilingType = cbCeilingType.SelectedItem.ToString();
-                newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => (object)a.Db == cbDb.SelectedItem).Where(a => a.Size.Equals(Rod.Property.Dimension)).FirstOrDefault();
+                newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Db == cbDb.SelectedItem).Where(a => a.Size.Equals(Rod.Property.Dimension)).FirstOrDefault();
                 if (newAnchor != null)
                 {
-                    int rof = newAnchor.MaxTensileForce;
-
-                    tbTensileForce.Text = rof.ToString();
+                    tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
                 }
             }
         }
@@ -224,13 +220,11 @@ namespace Dalmevan.Forms.Seismic
             {
                 tbTensileForce.Text = null;
                 string ceilingType = cbCeilingType.SelectedItem.ToString();
-                newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => (object)a.SubCategory == cbShieldAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).FirstOrDefault();
+                newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.SubCategory == cbShieldAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).FirstOrDefault();
 
                 if (newAnchor != null)
                 {
-                    int valr = newAnchor.MaxTensileForce;
-
-                    tbTensileForce.Text = valr.ToString();
+                    tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
                 }
             }
         }
@@ -257,9 +251,9 @@ namespace Dalmevan.Forms.Seismic
             // Radio pairs fire CheckedChanged on both buttons, so this rebinds the subcategories
             // to match whichever state is now checked.
             if (rbCracked.Checked)
-                cbDropInAnchorType.DataSource = ClsAnchor.anchorList.Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Cracked == true).Select(a => a.SubCategory).Distinct().ToList();
+                cbDropInAnchorType.DataSource = ClsAnchor.anchorList.Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Cracked == true).Select(a => a.SubCategory).Distinct().ToList();
             else
-                cbDropInAnchorType.DataSource = ClsAnchor.anchorList.Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Cracked == false).Select(a => a.SubCategory).Distinct().ToList();
+                cbDropInAnchorType.DataSource = ClsAnchor.anchorList.Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.Cracked == false).Select(a => a.SubCategory).Distinct().ToList();
 
             cbDropInAnchorType.SelectedIndex = -1;
 
@@ -276,12 +270,10 @@ namespace Dalmevan.Forms.Seismic
                 {
                     string ceilingType = cbCeilingType.SelectedItem.ToString();
 
-                    newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => (object)a.SubCategory == cbDropInAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).Where(a => a.Cracked == true).FirstOrDefault();
+                    newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.SubCategory == cbDropInAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).Where(a => a.Cracked == true).FirstOrDefault();
                     if (newAnchor != null)
                     {
-                        int fval = newAnchor.MaxTensileForce;
-
-                        tbTensileForce.Text = fval.ToString();
+                        tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
                     }
                 }
                 else
@@ -314,12 +306,10 @@ namespace Dalmevan.Forms.Seismic
                 if (!rbCracked.Checked)
                 {
                     string ceilingType = cbCeilingType.SelectedItem.ToString();
-                    newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => (object)a.AnchorType == cbAnchorType.SelectedItem).Where(a => (object)a.SubCategory == cbDropInAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).Where(a => a.Cracked == false).Where(a => (object)a.ConcreteCoef == cbConcreteCoef.SelectedItem).FirstOrDefault();
+                    newAnchor = ClsAnchor.anchorList.Where(a => a.CeilingType == ceilingType).Where(a => a.AnchorType == cbAnchorType.SelectedItem).Where(a => a.SubCategory == cbDropInAnchorType.SelectedItem).Where(a => a.Size == Rod.Property.Dimension).Where(a => a.Cracked == false).Where(a => a.ConcreteCoef == cbConcreteCoef.SelectedItem).FirstOrDefault();
                     if (newAnchor != null)
                     {
-                        int vals = newAnchor.MaxTensileForce;
-
-                        tbTensileForce.Text = vals.ToString();
+                        tbTensileForce.Text = newAnchor.MaxTensileForce.ToString();
                     }
                 }
             }

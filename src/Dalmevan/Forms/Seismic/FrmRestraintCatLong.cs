@@ -73,9 +73,8 @@ namespace Dalmevan.Forms.Seismic
             for (int i = 0; i < LineRack.Pipes.Count; i++)
             {
                 // Expects an SL row matching every pipe's type and outer diameter.
-                var result = ClsPipeRestraintSpacing.pipeRestraintList.Where(c => c.PipeType == LineRack.Pipes[i].Property.Type &&
+                ClsPipeRestraintSpacing pipeRestraint = ClsPipeRestraintSpacing.pipeRestraintList.Where(c => c.PipeType == LineRack.Pipes[i].Property.Type &&
                      c.OuterDiameter == LineRack.Pipes[i].Property.ExternalDiameter && c.RestraintCategory == "SL").FirstOrDefault();
-                ClsPipeRestraintSpacing pipeRestraint = result;
                 double consider;
                 // Uses exact comparison on the rounded Cs. Any value not listed here uses the Cs2
                 // column.
