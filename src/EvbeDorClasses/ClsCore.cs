@@ -167,7 +167,7 @@ namespace EvbeDor.Classes
         /// channelLength. It has to use the same load terms as the loop in Calculations, or the
         /// right-end deflection will no longer be zero.
         /// </summary>
-        public double getC1(double span, double fLeft, List<ClsPipe> loads, double channelLength, double cahannelWeight, List<ClsDuct> ducts)
+        public double getC1(double span, double fLeft, List<ClsPipe> loads, double channelLength, double channelWeight, List<ClsDuct> ducts)
         {
             var linelength = channelLength; //погонная координата балки  
 
@@ -190,7 +190,7 @@ namespace EvbeDor.Classes
             var xcntr = linelength - channelLength / 2;
             // At x = channelLength the distance past mid-length is half the length, so this term
             // is always active here.
-            var distr = xcntr < 0 ? 0 : xcntr * (cahannelWeight);
+            var distr = xcntr < 0 ? 0 : xcntr * (channelWeight);
             var mdistr = (distr / 6) * Math.Pow(xcntr, 2);
 
             double sumduct = 0;

@@ -17,7 +17,7 @@ namespace Dalmevan.Forms
         public ClsLineRack LR { get; set; }
         public int Y { get; set; }
         public bool IsClosed { get; set; }
-        public double calMaxSpan(double pwm)
+        public double calMaxSpan(double wpm)
         {
             // Pipes of the first listed type skip the stress check and get a fixed span: 1.5 for
             // " - DN 40 mm - ", 2 for every other size.
@@ -35,7 +35,7 @@ namespace Dalmevan.Forms
             {
                 bool flag = true;
 
-                double loadPerSpan = 0.672 * pwm;
+                double loadPerSpan = 0.672 * wpm;
 
                 int n = 0;
                 while (flag)

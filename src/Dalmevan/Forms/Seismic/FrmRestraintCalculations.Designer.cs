@@ -38,7 +38,7 @@ namespace Dalmevan.Forms.Seismic
             this.tbTensionT = new System.Windows.Forms.TextBox();
             this.tbCompressionT = new System.Windows.Forms.TextBox();
             this.label13 = new System.Windows.Forms.Label();
-            this.lbl = new System.Windows.Forms.Label();
+            this.lblFRod = new System.Windows.Forms.Label();
             this.nudSL = new System.Windows.Forms.NumericUpDown();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
@@ -296,14 +296,14 @@ namespace Dalmevan.Forms.Seismic
             this.label13.TabIndex = 40;
             this.label13.Text = "Compression";
             // 
-            // lbl
+            // lblFRod
             // 
-            this.lbl.AutoSize = true;
-            this.lbl.Location = new System.Drawing.Point(252, 454);
-            this.lbl.Name = "lbl";
-            this.lbl.Size = new System.Drawing.Size(41, 13);
-            this.lbl.TabIndex = 42;
-            this.lbl.Text = "label14";
+            this.lblFRod.AutoSize = true;
+            this.lblFRod.Location = new System.Drawing.Point(252, 454);
+            this.lblFRod.Name = "lblFRod";
+            this.lblFRod.Size = new System.Drawing.Size(41, 13);
+            this.lblFRod.TabIndex = 42;
+            this.lblFRod.Text = "label14";
             // 
             // nudSL
             // 
@@ -497,7 +497,7 @@ namespace Dalmevan.Forms.Seismic
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(743, 503);
-            this.Controls.Add(this.lbl);
+            this.Controls.Add(this.lblFRod);
             this.Controls.Add(this.tbCompressionT);
             this.Controls.Add(this.label13);
             this.Controls.Add(this.tbTensionT);
@@ -543,7 +543,7 @@ namespace Dalmevan.Forms.Seismic
         private System.Windows.Forms.TextBox tbTensionT;
         private System.Windows.Forms.TextBox tbCompressionT;
         private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.Label lbl;
+        private System.Windows.Forms.Label lblFRod;
         private System.Windows.Forms.NumericUpDown nudSL;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;

@@ -143,9 +143,9 @@ namespace Dalmevan.Forms.Seismic
             double fRod =Fp*Math.Tan(radian)/Restraint.Category.RodsNum;
             double Tension = Restraint.GetTension(LineRack, LineRack.FL,LineRack.FR);
             tbTensionT.Text = Math.Round(Tension, 2).ToString();
-            double comperession = Restraint.GetCompression(LineRack, LineRack.FL, LineRack.FR);
-            tbCompressionT.Text = Math.Round(comperession, 2).ToString();
-            lbl.Text = "fRod= " + fRod.ToString();
+            double compression = Restraint.GetCompression(LineRack, LineRack.FL, LineRack.FR);
+            tbCompressionT.Text = Math.Round(compression, 2).ToString();
+            lblFRod.Text = "fRod= " + fRod.ToString();
         }
         private void nudST_ValueChanged(object sender, EventArgs e)
         {
