@@ -43,17 +43,17 @@ namespace Dalmevan.Forms
 
                     n += 1;
 
-                    double ii = n * pipe.Property.InitialSpan * 3.281;
-                    double M = 1.2 * loadPerSpan * ii * ii / pipe.Property.SectionModulus;
-                    double d = 17.1 * loadPerSpan * Math.Pow(ii, 4) / (pipe.Property.ModElasticity * pipe.Property.MomInertia);
+                    double spanFt = n * pipe.Property.InitialSpan * 3.281;
+                    double M = 1.2 * loadPerSpan * spanFt * spanFt / pipe.Property.SectionModulus;
+                    double d = 17.1 * loadPerSpan * Math.Pow(spanFt, 4) / (pipe.Property.ModElasticity * pipe.Property.MomInertia);
 
-                    double qq = 3.13 / Math.Pow(d, 0.5);
+                    double frequency = 3.13 / Math.Pow(d, 0.5);
 
 
                     // The loop stops at the first multiple that fails either check: the moment
-                    // reaches BendingStress, or qq drops to 4 or below. So n - 1 is the last
+                    // reaches BendingStress, or frequency drops to 4 or below. So n - 1 is the last
                     // multiple that passed both. If the first step already fails, the result is 0.
-                    if (M >= pipe.Property.BendingStress || qq <= 4)
+                    if (M >= pipe.Property.BendingStress || frequency <= 4)
                         flag = false;
                 }
 
